@@ -1,0 +1,9 @@
+using System;
+
+namespace Autodesk.Max
+{
+    public interface IIMixDriven : IEquatable<IIMixDriven>, IDisposable, INativeObject
+    {
+        IControl ProxyControl { get; }
+    }
+}

@@ -1,0 +1,21 @@
+namespace Autodesk.Max
+{
+    /// <summary>
+    /// Invalid (1) has the same value as Mudbox, so a value of 1 cannot be told apart from it. Num
+    /// and Last are both 4.
+    /// </summary>
+    public enum TilePatternFormat : uint
+    {
+        /// <summary>
+        /// First aliases ZBrush (0). Num counts the four real formats, 0 to 3.
+        /// </summary>
+        Invalid = 1,
+        First = 0,
+        ZBrush = 0,
+        Mudbox = 1,
+        Udim = 2,
+        Custom = 3,
+        Num = 4,
+        Last = 4,
+    }
+}

@@ -1,0 +1,10 @@
+namespace Autodesk.Max
+{
+    /// <summary>
+    /// This is the only block index, 0.
+    /// </summary>
+    public enum E105 : uint
+    {
+        NsplineParams = 0,
+    }
+}

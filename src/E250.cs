@@ -1,0 +1,82 @@
+namespace Autodesk.Max {
+  public enum E250 : uint {
+    /// <summary>
+    /// Numbering starts at 70414, and each later member is one higher than the previous one.
+    /// </summary>
+    UpdateToTime = 70414,
+    /// <summary>
+    /// Get and set members alternate after GetParticleTime, so each setter is one more than its
+    /// getter.
+    /// </summary>
+    HasSurplus,
+    PFShellWiringChanged,
+    ActionListWiringChanged,
+    GetNextActionList,
+    GetNumParticles,
+    GetNumParticlesGenerated,
+    GetUpdateTime,
+    GetUpdateInterval,
+    GetParticleBornIndex,
+    GetParticleIndex,
+    GetParticleGroup,
+    GetParticleTime,
+    SetParticleTime,
+    GetParticleAge,
+    SetParticleAge,
+    GetParticleLifeSpan,
+    SetParticleLifeSpan,
+    GetParticleEventTime,
+    SetParticleEventTime,
+    GetParticlePosition,
+    SetParticlePosition,
+    GetParticleSpeed,
+    SetParticleSpeed,
+    GetParticleOrientation,
+    SetParticleOrientation,
+    GetParticleSpin,
+    SetParticleSpin,
+    GetParticleScale,
+    SetParticleScale,
+    GetParticleSelected,
+    SetParticleSelected,
+    GetParticleShape,
+    SetParticleShape,
+    SetParticleGlobalShape,
+    UpdateMaterial,
+    ActionListContentChanged,
+    OpenParticleView,
+    IsDownStream,
+    UpdateTypeChanged,
+    InvalidateParticles,
+    InvalidateViewportParticles,
+    InvalidateRenderParticles,
+    GetSubObjectCentersRequest,
+    GetSubObjectTMsRequest,
+    HitTestRequest,
+    GetBoundBoxRequest,
+    GetNumParticlesActionList,
+    GetParticleBornIndexActionList,
+    UpdateWireColor,
+    GetNodeValue,
+    HasUpStreamActionList,
+    IsActionActive,
+    GetParentActionList,
+    PreDeleteNode,
+    GetNumParticlesInParticleGroup,
+    InvalidateDownStream,
+    ActionListActivityChanged,
+    SyncRenderState,
+    CheckEscape,
+    DynamicNameChange,
+    ConfirmNotifyCatcherPresence,
+    CacheUpdateStart,
+    CacheUpdateFinish,
+    MakeUniqueGetCurrentState,
+    MakeUniqueInitAndSetCurrentState,
+    MakeUniqueRelease,
+    /// <summary>
+    /// The last member, MakeUniqueResetInterface, is 70414 plus 67, which is 70481.
+    /// </summary>
+    MakeUniqueResetInterface
+  }
+}

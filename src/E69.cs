@@ -1,0 +1,76 @@
+namespace Autodesk.Max
+{
+    public enum E69 : uint
+    {
+        /// <summary>
+        /// These are function IDs from 0 to 61 with no gaps. Bone accessors come mostly as get/set
+        /// pairs where the getter has the even value, for example Bonegetmorphname 32 and
+        /// Bonesetmorphname 33. The pair at 40 and 41 is named Bonegetmorphisdead and
+        /// Bonegetmorphsetdead, and the names must be used exactly as written. Update (58) and
+        /// Getweight (59) sit between the falloff and enabled pairs. Values must keep their
+        /// numbers.
+        /// </summary>
+        Addbone = 0,
+        Removebone = 1,
+        Selectbone = 2,
+        Getselectedbone = 3,
+        Getselectedmorph = 4,
+        Selectvertices = 5,
+        Isselectedvertex = 6,
+        Resetgraph = 7,
+        Grow = 8,
+        Shrink = 9,
+        Ring = 10,
+        Loop = 11,
+        Createmorph = 12,
+        Removemorph = 13,
+        Editmorph = 14,
+        Clearvertices = 15,
+        Deletevertices = 16,
+        Resetorientation = 17,
+        Reloadtarget = 18,
+        Mirrorpaste = 19,
+        Editfalloffgraph = 20,
+        Setexternalnode = 21,
+        Moveverts = 22,
+        Transformverts = 23,
+        Numberofbones = 24,
+        Bonegetinitialnodetm = 25,
+        Bonesetinitialnodetm = 26,
+        Bonegetinitialobjecttm = 27,
+        Bonesetinitialobjecttm = 28,
+        Bonegetinitialparenttm = 29,
+        Bonesetinitialparenttm = 30,
+        Bonegetnumberofmorphs = 31,
+        Bonegetmorphname = 32,
+        Bonesetmorphname = 33,
+        Bonegetmorphangle = 34,
+        Bonesetmorphangle = 35,
+        Bonegetmorphtm = 36,
+        Bonesetmorphtm = 37,
+        Bonegetmorphparenttm = 38,
+        Bonesetmorphparenttm = 39,
+        Bonegetmorphisdead = 40,
+        Bonegetmorphsetdead = 41,
+        Bonegetmorphnumpoints = 42,
+        Bonesetmorphnumpoints = 43,
+        Bonegetmorphvertid = 44,
+        Bonesetmorphvertid = 45,
+        Bonegetmorphvec = 46,
+        Bonesetmorphvec = 47,
+        Bonegetmorphpvec = 48,
+        Bonesetmorphpvec = 49,
+        Bonegetmorphop = 50,
+        Bonesetmorphop = 51,
+        Bonegetmorphowner = 52,
+        Bonesetmorphowner = 53,
+        Bonegetmorphfalloff = 54,
+        Bonesetmorphfalloff = 55,
+        Bonegetjointtype = 56,
+        Bonesetjointtype = 57,
+        Update = 58,
+        Getweight = 59,
+        Bonegetmorphenabled = 60,
+        Bonesetmorphenabled = 61,
+    }
+}

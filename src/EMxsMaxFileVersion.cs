@@ -1,0 +1,48 @@
+using System.Collections.Concurrent;
+using Autodesk.Max.IGame;
+using Autodesk.Max.Human;
+using Autodesk.Max.MaxMedia;
+using Autodesk.Max.MaxMedia.QualityProperties;
+using Autodesk.Max.MaxMedia.Sequence;
+using Autodesk.Max.MaxMedia.SoundProperties;
+using Autodesk.Max.MaxMedia.Tracks;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.Atmosphere;
+using Autodesk.Max.MaxSDK.ObjectCache;
+using Autodesk.Max.MaxSDK.Parameters;
+using Autodesk.Max.MaxSurface;
+using Autodesk.Max.MaxSurface.NormalMap;
+using Autodesk.Max.MaxSurface.Poly;
+using Autodesk.Max.MaxSurface.Terrain;
+using Autodesk.Max.MaxSurface.UVMapping;
+using Autodesk.Max.OSL;
+using Autodesk.Max.Wrappers;
+namespace Autodesk.Max {
+    /// <summary>
+    /// Unsuported and Current both equal 1, so the two names compare equal and converting 1 to a
+    /// name yields only one of them.
+    /// </summary>
+    public enum EMxsMaxFileVersion : uint {
+        Unsuported = 1,
+        /// <summary>
+        /// Unspecified is zero, which is also the default of an uninitialised field of this type.
+        /// </summary>
+        Unspecified = 0,
+        Current = 1,
+        /// <summary>
+        /// Year members hold the year as their numeric value, e.g. N2020 is 2020, so they sort and
+        /// compare in year order.
+        /// </summary>
+        N2016 = 2016,
+        N2017 = 2017,
+        N2018 = 2018,
+        N2019 = 2019,
+        N2020 = 2020,
+        N2021 = 2021,
+        N2022 = 2022,
+        N2023 = 2023,
+        N2024 = 2024,
+        N2025 = 2025,
+        N2026 = 2026,
+    }
+}

@@ -1,0 +1,12 @@
+namespace Autodesk.Max.GizmoShape
+{
+	/// <summary>
+	/// Implicit zero-based numbering in declared order.
+	/// </summary>
+	public enum E133 : uint
+	{
+		StartNewLine,
+		AppendPoint,
+		Transform
+	}
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Concurrent;
+using Autodesk.Max.IGame;
+using Autodesk.Max.Human;
+using Autodesk.Max.MaxMedia;
+using Autodesk.Max.MaxMedia.QualityProperties;
+using Autodesk.Max.MaxMedia.Sequence;
+using Autodesk.Max.MaxMedia.SoundProperties;
+using Autodesk.Max.MaxMedia.Tracks;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.Atmosphere;
+using Autodesk.Max.MaxSDK.ObjectCache;
+using Autodesk.Max.MaxSDK.Parameters;
+using Autodesk.Max.MaxSurface;
+using Autodesk.Max.MaxSurface.NormalMap;
+using Autodesk.Max.MaxSurface.Poly;
+using Autodesk.Max.MaxSurface.Terrain;
+using Autodesk.Max.MaxSurface.UVMapping;
+using Autodesk.Max.OSL;
+using Autodesk.Max.Wrappers;
+using Autodesk.Max;
+namespace Autodesk.Max {
+    /// <summary>
+    /// There are three views of the entries: all entries, active entries and root entries. Each is
+    /// read by its own uint index, checked against its own count.
+    /// </summary>
+    public  interface IATSFileList : IEquatable<IATSFileList>, IDisposable, INativeObject {
+        IATSFileEntry CreateEntry (string szFile, IATSFileEntry pEntryParent, uint dwFlagsIn, IntPtr pClientPtr);
+        IATSFileEntry CreateEntry (IATSFileEntry atsFileEntry);
+        bool RemoveEntry (IATSFileEntry pEntry);
+        uint NumEntries {get;}
+        bool RemoveEntry (uint iIndex);
+        /// <summary>
+        /// RemoveAll is a read-only property, so reading it performs the removal.
+        /// </summary>
+        bool RemoveAll { get; }
+        IATSFileEntry GetFileEntry (uint iIndex);
+        /// <summary>
+        /// BuildActiveList takes the same kind of uint flags as an entry's FlagsIn, plus a bool
+        /// that chooses depth-first traversal.
+        /// </summary>
+        uint BuildActiveList (uint dwFlagsIn, bool bDepthFirstTraversal);
+        uint AddActiveEntry (IATSFileEntry pEntry);
+        bool RemoveActiveEntry (IATSFileEntry pEntry);
+        uint NumActiveEntries {get;}
+        IATSFileEntry GetActiveFileEntry (uint iIndex);
+        uint NumRootEntries {get;}
+        IATSFileEntry GetRootEntry (uint iIndex);
+    }
+}

@@ -1,0 +1,25 @@
+using CriticalSection = Autodesk.Max.MaxSDK.CriticalSection;
+using RefMessageResult = Autodesk.Max.MaxSDK.RefMessageResult;
+using RefResult = Autodesk.Max.MaxSDK.RefResult;
+using SubAnim = Autodesk.Max.MaxSDK.SubAnim;
+
+using Autodesk.Max.MaxSDK.Graphics;
+
+
+namespace Autodesk.Max
+{
+  public partial interface IIGPUDisplayRenderItem : IICustomRenderItem
+  {
+    /// <summary>
+    /// Enabled and invalid states are reported separately.
+    /// </summary>
+    bool IsEnabled { get; }
+    bool IsInvalid { get; }
+
+    /// <summary>
+    /// Releases display resources held by the render item.
+    /// </summary>
+    void DisposeDisplayResource();
+    
+  }
+}

@@ -1,0 +1,34 @@
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.Util;
+using Color = System.Drawing.Color;
+
+namespace Autodesk.Max
+{
+    /*! Function Publishing System - The Function Publishing System is a function interface design to provide access to
+     * private data and methods through a simple mechanism
+     * to look up and access any FP enabled API.
+     * Once Initialized, any FP method may be called using the 'fpi.FPCall( enumID, args );' calls.
+     * CoreInterface::FPInterface(FPInterfaceDesc*) gets the FPInterface, which contains a
+     * method that takes a "str_args *() method"
+     * Each FPInterface may be extended by any third-party developer.
+     * FPInterfaces are stored in FPInterfaceDesc objects that may be registered by simply
+     * calling FPInterfaceDesc::Register() */
+
+    public interface IIPatchDeformPWMod : IFPMixinInterface
+    {
+        /// <summary>
+        /// Resample recomputes the points, so counts and indices read before it may be stale
+        /// afterwards.
+        /// </summary>
+        void Resample();
+        int GetNumberOfPoints(IINode node);
+        IPoint3 GetPointUVW(IINode node, int index);
+        /// <summary>
+        /// The same point index gives the point's location in local space, in patch space, and the
+        /// patch it lies on.
+        /// </summary>
+        IPoint3 GetPointLocalSpace(IINode node, int index);
+        IPoint3 GetPointPatchSpace(IINode node, int index);
+        int GetPointPatchIndex(IINode node, int index);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max
+{
+    public interface IMDataArray : IInterfaceServer
+    {
+    }
+    
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace Autodesk.Max
+{
+    public interface IMaxNetFile : IEquatable<IMaxNetFile>, IDisposable, INativeObject
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Autodesk.Max
+{
+    public interface IMixinInterface : IInterface
+    {
+        long IDSpec();
+    }
+
+}

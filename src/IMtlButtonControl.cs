@@ -1,0 +1,16 @@
+namespace Autodesk.Max
+{
+    public interface IMtlButtonControl : IButtonControl, IRolloutControl
+    {
+        IValue Mtl {
+            get;
+            set;
+        }
+
+        IICustButton Btn {
+            get;
+            set;
+        }
+    }
+    
+}

@@ -1,0 +1,11 @@
+namespace Autodesk.Max
+{
+    public interface IMtlMakerCallback : ITexHandleMaker
+    {
+        void GetGfxTexInfoFromTexmap(int t, ITextureInfo texinf, ITexmap txm);
+
+        bool NumberTexturesSupported {
+            get;
+        }
+    }
+}

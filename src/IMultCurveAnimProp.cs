@@ -1,0 +1,11 @@
+namespace Autodesk.Max
+{
+    public interface IMultCurveAnimProp : IAnimProperty
+    {
+        IMultCurveList Ml {
+            get;
+            set;
+        }
+    }
+    
+}

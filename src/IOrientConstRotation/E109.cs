@@ -1,0 +1,14 @@
+namespace Autodesk.Max.IOrientConstRotation;
+
+/// <summary>
+/// Orientation constraint target calls; weights are indexed by target.
+/// </summary>
+public enum E109 : uint
+{
+    GetNumTargets = 0,
+    GetNode = 1,
+    GetTargetWeight = 2,
+    SetTargetWeight = 3,
+    AppendTarget = 4,
+    DeleteTarget = 5,
+}

@@ -1,0 +1,6 @@
+namespace Autodesk.Max
+{
+    public interface IPaintLayerMod : IInterfaceServer
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Autodesk.Max.MaxSDK.Util;
+
+namespace Autodesk.Max
+{
+    public interface IParamBlock : IReferenceTarget
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.AsyncFile;
+using Autodesk.Max.MaxSDK.Geometry;
+using Autodesk.Max.MaxSDK.Util;
+using Autodesk.Max.IGame;
+using Autodesk.Max;
+
+namespace Autodesk.Max
+{
+    public partial interface IPostPatchProc : IEquatable<IPostPatchProc>, IDisposable, INativeObject
+    {
+        /// <summary>
+        /// Runs after the remap directory has patched pointers during cloning.
+        /// </summary>
+        int Proc(IRemapDir remap);
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.AsyncFile;
+using Autodesk.Max.MaxSDK.Geometry;
+using Autodesk.Max.MaxSDK.Util;
+using Autodesk.Max.IGame;
+using Autodesk.Max;
+
+namespace Autodesk.Max
+{
+    public partial interface IRCMenuItemThunk : IThunk, IValue, ICollectable, IEquatable<ICollectable>, IDisposable, INativeObject
+    {
+        /// <summary>
+        /// Index selects the menu item within Rcmenu.
+        /// </summary>
+        int Index { set; get; }
+        IRCMenu Rcmenu { set; get; }
+        /// <summary>
+        /// Always reports that this is a right-click menu thunk.
+        /// </summary>
+        bool _IsRcmenuthunk { get; }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.AsyncFile;
+using Autodesk.Max.MaxSDK.Geometry;
+using Autodesk.Max.MaxSDK.Util;
+using Autodesk.Max.IGame;
+using Autodesk.Max;
+
+namespace Autodesk.Max
+{
+    public partial interface IRay : IEquatable<IRay>, IDisposable, INativeObject
+    {
+        /// <summary>
+        /// P is the start point and Dir the direction of the ray.
+        /// </summary>
+        IPoint3 P { set; get; }
+        IPoint3 Dir { set; get; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.AsyncFile;
+using Autodesk.Max.MaxSDK.Geometry;
+using Autodesk.Max.MaxSDK.Util;
+using Autodesk.Max.IGame;
+using Autodesk.Max;
+
+namespace Autodesk.Max
+{
+    public partial interface IRendContext : IEquatable<IRendContext>, IDisposable, INativeObject
+    {
+        /// <summary>
+        /// Reports done out of total.
+        /// </summary>
+        int Progress(int done, int total);
+        /// <summary>
+        /// Overall light level for the render.
+        /// </summary>
+        IColor GlobalLightLevel { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Autodesk.Max.ISimpleManipulatorNS;
+
+public enum E128 : uint {
+	/// <summary>
+	/// OuseState 0, ArkerType 1; names kept as they stand.
+	/// </summary>
+	OuseState,
+	ArkerType
+}

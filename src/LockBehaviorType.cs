@@ -1,0 +1,13 @@
+namespace Autodesk.Max
+{
+	/// <summary>
+	/// How a licence lock behaves.
+	/// </summary>
+	public enum LockBehaviorType
+	{
+		Permanent,
+		Extendable,
+		Nonextendable,
+		Borrowed
+	}
+}

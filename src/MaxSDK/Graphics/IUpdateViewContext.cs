@@ -1,0 +1,13 @@
+namespace Autodesk.Max.MaxSDK.Graphics
+{
+    using System;
+    using System.Runtime.CompilerServices;
+
+    /// <summary>
+    /// Context for updating a view.
+    /// </summary>
+    public interface IUpdateViewContext : IEquatable<IUpdateViewContext>, IDisposable, INativeObject
+    {
+        Autodesk.Max.MaxSDK.Graphics.IViewExp View { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Autodesk.Max.MaxSDK.Graphics
+{
+    /// <summary>
+    /// Value held in IMeshElementDescription.MeshElementType.
+    /// </summary>
+    public enum MeshElementType : uint
+    {
+        SolidMesh,
+        VertexTicks,
+        Edge,
+        Diagonal,
+        Face,
+        Normal
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using static Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.IContainerTypeAndIndex;
+using static Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.ParameterBlockContainerType;
+
+namespace Autodesk.Max.MaxSDK.NotificationAPI
+{
+    /// <summary>
+    /// Describes which parameters changed within one parameter block.
+    /// </summary>
+    public interface IParamBlockData : System.IEquatable<Autodesk.Max.MaxSDK.NotificationAPI.IParamBlockData>, System.IDisposable, Autodesk.Max.MaxSDK.INativeObject
+    {
+        ParamBlockData.ParameterBlockType MParamBlockType { get; set; }
+        /// <summary>
+        /// The IDs of the updated parameters. Each entry is assumed to match the name at the same
+        /// position in MParametersNames.
+        /// </summary>
+        Autodesk.Max.IArray<int> MParametersIDsUpdatedInThatParamBlock { get; }
+        Autodesk.Max.IArray<string> MParametersNames { get; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Security;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.Util;
+using Autodesk.Max.MaxSDK.Parameters;
+using Autodesk.Max.MaxSDK.Animation;
+using Autodesk.Max.MaxSDK.TrackViewAPI;
+using Autodesk.Max.MaxSDK.SceneInterface;
+
+namespace Autodesk.Max.MaxSDK.RenderingAPI.Translator
+{
+	/// <summary>
+	/// Simple value output interface.
+	/// </summary>
+	public unsafe interface ISimpleValueTranslatorOutput<ValueType>:IITranslatorOutput,
+		INoncopyable{
+		/// <summary>
+		/// Get the translated value.
+		/// </summary>
+		ValueType _Value { get;}
+	}
+}

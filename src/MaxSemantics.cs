@@ -1,0 +1,67 @@
+#pragma warning disable 1591
+
+namespace Autodesk.Max
+{
+  /// <summary>
+  /// Semantic codes run from 0 to 55 without gaps; keep the values when adding more.
+  /// </summary>
+  public enum MaxSemantics : uint
+  {
+    Unknown = 0,
+    Direction = 1,
+    Position = 2,
+    World = 3,
+    View = 4,
+    Perspective = 5,
+    WorldView = 6,
+    Projection = 7,
+    ProjectionI = 8,
+    ProjectionIT = 9,
+    ViewI = 10,
+    WorldI = 11,
+    WorldViewI = 12,
+    WorldViewProj = 13,
+    WorldViewIT = 14,
+    ViewIT = 15,
+    WorldIT = 16,
+    WorldViewT = 17,
+    WorldT = 18,
+    ViewT = 19,
+    ProjectionT = 20,
+    WorldCamPos = 21,
+    LightColor = 22,
+    NormalMap = 23,
+    BumpMap = 24,
+    DiffuseMap = 25,
+    SpecularMap = 26,
+    OpacityMap = 27,
+    LightMap = 28,
+    DisplacementMap = 29,
+    GlobalTime = 30,
+    GlobalBkgrd = 31,
+    LocalBBMin = 32,
+    LocalBBMax = 33,
+    LocalBBSize = 34,
+    RecipLocalBBSize = 35,
+    BitmapOverride = 36,
+    ColorOverride = 37,
+    ViewportDimensions = 38,
+    ATan = 39,
+    Diffuse = 40,
+    Ambient = 41,
+    Specular = 42,
+    SpecularLevel = 43,
+    GlossLevel = 44,
+    Opacity = 45,
+    Emissive = 46,
+    ReflectionMap = 47,
+    LightFallOff = 48,
+    LightHotSpot = 49,
+    DirectionLocal = 50,
+    PositionLocal = 51,
+    LightAttenuation = 52,
+    PositionView = 53,
+    DirectionView = 54,
+    ShadowData = 55
+  }
+}

@@ -1,0 +1,1 @@
+using Autodesk.Max.MaxSDK;namespace Autodesk.Max.Plugins{public abstract class MultiTex:Texmap,IMultiTex{new IMultiTex _Impl=>(IMultiTex)Implementation;public virtual void SetNumSubTexmaps(int n)=>_Impl.SetNumSubTexmaps(n);public virtual void SetColor(int i,IColor c,int t)=>_Impl.SetColor(i,c,t);}}

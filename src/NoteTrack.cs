@@ -1,0 +1,1 @@
+using Autodesk.Max.MaxSDK;namespace Autodesk.Max.Plugins{public abstract class NoteTrack:ReferenceTarget,INoteTrack{new INoteTrack _Impl=>(INoteTrack)Implementation;public override SClass_ID SuperClassID=>_Impl.SuperClassID;}}

@@ -1,0 +1,149 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Autodesk.Max.Wrappers;
+
+namespace Autodesk.Max.Plugins {
+	/// <summary>
+	/// Same forwarding shape as MtlBaseLib, but typed to IMtl entries and without RemoveDuplicates.
+	/// </summary>
+	public abstract class MtlLib : ReferenceTarget, IMtlLib, IReferenceTarget, IReferenceMaker, IAnimatable, IInterfaceServer, IEquatable<IInterfaceServer>, Autodesk.Max.MaxSDK.Util.INoncopyable, IEquatable<Autodesk.Max.MaxSDK.Util.INoncopyable>, IDisposable, INativeObject, IMtlList, ITab<Autodesk.Max.IMtl> {
+	  /// <summary>
+	  /// Every member depends on Implementation being an IMtlLib; any other type makes the cast
+	  /// throw.
+	  /// </summary>
+	  private IMtlLib _Impl {
+		 get {
+	    return (IMtlLib)Implementation;
+	  }
+	}
+	  public virtual int AddMtl(IMtl m, bool checkUnique) {
+		 return _Impl.AddMtl(m, checkUnique);
+	}
+	  public virtual int FindMtl(IMtl m) {
+		 return _Impl.FindMtl(m);
+	}
+	  /// <summary>
+	  /// The name goes by reference, so the callee may change the caller's string.
+	  /// </summary>
+	  public virtual int FindMtlByName(ref String name) {
+		 return _Impl.FindMtlByName(ref name);
+	}
+	  public virtual void RemoveEntry(int n) {
+		 _Impl.RemoveEntry(n);
+	}
+	  public virtual void Empty() {
+		 _Impl.Empty();
+	}
+	  public virtual void Init() {
+		 _Impl.Init();
+	}
+	  public virtual int Count {
+		 get {
+			return _Impl.Count;
+		}
+	}
+	  public virtual void ZeroCount() {
+		 _Impl.ZeroCount();
+	}
+	  public virtual void SetCount(int n, bool resize) {
+		 _Impl.SetCount(n, resize);
+	}
+	  /// <summary>
+	  /// Raw pointer index with no managed range check; callers must stay within Count.
+	  /// </summary>
+	  public virtual IntPtr Addr(IntPtr i) {
+		 return _Impl.Addr(i);
+	}
+	  public virtual int Insert(int at, int num, IntPtr el) {
+		 return _Impl.Insert(at, num, el);
+	}
+	  public virtual int Append(int num, IntPtr el, int allocExtra) {
+		 return _Impl.Append(num, el, allocExtra);
+	}
+	  public virtual int Delete(int start, int num) {
+		 return _Impl.Delete(start, num);
+	}
+	  public virtual int Resize(int num) {
+		 return _Impl.Resize(num);
+	}
+	  public virtual void Shrink() {
+		 _Impl.Shrink();
+	}
+	  public virtual void Sort(GlobalDelegates.Delegate19 cmp) {
+		 _Impl.Sort(cmp);
+	}
+	  /// <summary>
+	  /// Hands back the native result, not necessarily this wrapper.
+	  /// </summary>
+	  public virtual ITab<Autodesk.Max.IMtl> Assign(ITab<Autodesk.Max.IMtl> tb) {
+		 return _Impl.Assign(tb);
+	}
+	  public virtual Autodesk.Max.IMtl this[IntPtr i] {
+ 	get {
+	  return _Impl[i];
+	}
+  }
+	/// <summary>
+	/// Class identity, references and persistence all come from the native library, so overriding
+	/// one of these alone can make it disagree with the others.
+	/// </summary>
+	public override SClass_ID SuperClassID {
+	  get {
+		 return _Impl.SuperClassID;
+		}
+	}
+	  public override IClass_ID ClassID {
+	get {
+		 return _Impl.ClassID;
+		}
+	}
+	  public override string ClassName {
+	get {
+		 return _Impl.ClassName;
+		}
+	}
+	  public override int NumSubs {
+	get {
+		 return _Impl.NumSubs;
+		}
+	}
+	  public override IAnimatable SubAnim(int i) {
+		 return _Impl.SubAnim(i);
+	}
+	  public override string SubAnimName(int i) {
+		 return _Impl.SubAnimName(i);
+	}
+	  public override RefResult AutoDelete() {
+		 return _Impl.AutoDelete();
+	}
+	  public override int NumRefs {
+	get {
+		 return _Impl.NumRefs;
+		}
+	}
+	  public override IReferenceTarget GetReference(int i) {
+		 return _Impl.GetReference(i);
+	}
+	  public override IReferenceTarget Clone(IRemapDir remap) {
+		 return _Impl.Clone(remap);
+	}
+	  public override IOResult Save(IISave isave) {
+		 return _Impl.Save(isave);
+	}
+	  public override IOResult Load(IILoad iload) {
+		 return _Impl.Load(iload);
+	}
+	  public virtual void DeleteAll() {
+		 _Impl.DeleteAll();
+	}
+	  public virtual void Remove(IMtl m) {
+		 _Impl.Remove(m);
+	}
+	  public virtual void Add(IMtl m) {
+		 _Impl.Add(m);
+	}
+	  protected MtlLib() {
+	}
+	}
+}

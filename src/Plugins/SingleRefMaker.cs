@@ -1,0 +1,63 @@
+using System;
+using Autodesk.Max;
+using Autodesk.Max.BaseInterface;
+using Autodesk.Max.KBase;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.Util;
+using Autodesk.Max.MaxSDK.SceneManagement;
+using Autodesk.Max.IGame;
+namespace Autodesk.Max.Plugins {
+	/// <summary>
+	/// Single ref maker.
+	/// </summary>
+	public abstract class SingleRefMaker : ReferenceMaker, ISingleRefMaker {
+		/// <summary>
+		/// Every member reads the native reference maker, so Ref and GetReference(0) should agree
+		/// with NumRefs.
+		/// </summary>
+		private ISingleRefMaker _Impl { get { return (ISingleRefMaker)Implementation; } }
+
+		/// <summary>
+		/// Gets the super class identifier.
+		/// </summary>
+		/// <value>The super class identifier.</value>
+		public override SClass_ID SuperClassID { get { return _Impl.SuperClassID; } }
+
+		/// <summary>
+		/// Gets the name of the class.
+		/// </summary>
+		/// <value>The name of the class.</value>
+		public override string ClassName { get { return _Impl.ClassName; } }
+
+		/// <summary>
+		/// Gets the number of references.
+		/// </summary>
+		/// <value>The number of references.</value>
+		public override int NumRefs { get { return _Impl.NumRefs; } }
+
+		/// <summary>
+		/// Gets the reference.
+		/// </summary>
+		/// <returns>The reference.</returns>
+		/// <param name="i">The index.</param>
+		public override IReferenceTarget GetReference(int i) { return _Impl.GetReference(i); }
+
+		/// <summary>
+		/// Determines if can transfer reference.
+		/// </summary>
+		/// <returns><c>true</c> if can transfer reference; otherwise, <c>false</c>.</returns>
+		/// <param name="i">The index.</param>
+		public override bool CanTransferReference(int i) { return _Impl.CanTransferReference(i); }
+			
+		/// <summary>
+		/// Gets or sets the reference.
+		/// </summary>
+		/// <value>The reference.</value>
+		public virtual IReferenceTarget Ref { get { return _Impl.Ref; } set { _Impl.Ref = value; } }
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="Autodesk.Max.Plugins.SingleRefMaker"/> class.
+		/// </summary>
+		protected SingleRefMaker() { }
+	}
+}
