@@ -1,0 +1,9 @@
+namespace Autodesk.Max
+{
+    /// <summary>
+    /// The parameter dialog of a shadow generator.
+    /// </summary>
+    public interface IShadowParamDlg : IParamDlg
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Autodesk.Max
+{
+    /// <summary>
+    /// The container that holds texture maps.
+    /// </summary>
+    public interface ITexmapContainer : IReferenceTarget
+    {
+    }
+}
