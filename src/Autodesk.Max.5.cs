@@ -3,7 +3,6 @@
 // unless you intend for these changes to persist.
 // </auto-generated>
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -11,7 +10,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -21,7 +19,6 @@ namespace Autodesk.Max {
     public partial interface IIMBOps : IFPStaticInterface, IFPInterfaceDesc { uint ChannelsRequired(uint flags); int ApplyMotionBlur(IBitmap bm, ICheckAbortCallback progCallback, float duration, uint flags, IBitmap extraBM); }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -29,7 +26,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -44,7 +40,6 @@ namespace Autodesk.Max {
         void GetValueLive(int t, nint val, GetSetMethod method); }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -52,7 +47,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -63,7 +57,6 @@ namespace Autodesk.Max {
         IIRollupWindow IRoll { get;set; } }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -71,7 +64,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -82,7 +74,6 @@ namespace Autodesk.Max {
         int Time { get; } }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -90,7 +81,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -106,7 +96,6 @@ namespace Autodesk.Max {
         bool EndFaceExtrude { get; } }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -114,7 +103,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -126,7 +114,6 @@ namespace Autodesk.Max {
         bool ConstrainDeltaToNormals(ITab<IPoint3> deltaIn, ITab<IPoint3> deltaOut); }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -134,7 +121,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -148,7 +134,6 @@ namespace Autodesk.Max {
         bool FindLoopFace(IBitArray hitSel, IBitArray curSel); }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -156,7 +141,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -166,7 +150,6 @@ namespace Autodesk.Max {
     public partial interface IIMNMeshUtilities14 : IBaseInterface { void GetExtrudeDirection(IMNChamferData mcd, uint faceFlag, float bias); }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -174,7 +157,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -185,7 +167,6 @@ namespace Autodesk.Max {
     }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -193,7 +174,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     [MappedInterface, Guid("284e7d5b-1d6d-4926-9395-c271e741bce9")]
@@ -205,7 +185,6 @@ namespace Autodesk.Max {
         void GetExtrudeDirection(IMNChamferData mcd, uint faceFlag, float bias, bool useLegacyDPoint3Add); }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -213,7 +192,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     [MappedInterface, Guid("f80a35e0-2703-4206-821d-214962fbf7b9")]
@@ -224,7 +202,6 @@ namespace Autodesk.Max {
     }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -232,7 +209,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     [MappedInterface, Guid("f8685ba9-0b36-4a2d-af85-7385087b2bcc")]
@@ -246,7 +222,6 @@ namespace Autodesk.Max {
         bool ChamferVertices(uint in_flag, IMNChamferData in_mcd, MN_QCHAM_TYPE in_resultType); }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -254,7 +229,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -286,7 +260,6 @@ namespace Autodesk.Max {
         bool ChamferVertices(uint flag, IMNChamferData mcd, bool in_open); }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -294,7 +267,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -306,7 +278,6 @@ namespace Autodesk.Max {
         void FreeChamferData(); }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -314,7 +285,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -329,7 +299,6 @@ namespace Autodesk.Max {
     }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -337,7 +306,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -395,7 +363,6 @@ namespace Autodesk.Max {
     }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -403,7 +370,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -572,7 +538,6 @@ namespace Autodesk.Max {
     }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -580,7 +545,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -644,7 +608,6 @@ namespace Autodesk.Max {
     }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -652,7 +615,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     public partial interface IIMXclip8 : IIMXclip { void GetVelocityBlends(IINodeTab nodeTab);
@@ -673,7 +635,6 @@ namespace Autodesk.Max {
     }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -681,7 +642,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -715,7 +675,6 @@ namespace Autodesk.Max {
     }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -723,7 +682,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     public partial interface IIMXtrack8 : IIMXtrack { IIMXclip8 GetClip8(int index, int row);
@@ -733,7 +691,6 @@ namespace Autodesk.Max {
     }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -741,7 +698,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -760,7 +716,6 @@ namespace Autodesk.Max {
     }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -768,7 +723,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     public partial interface IIMXtrackgroup8 : IIMXtrackgroup { bool IsMax { get; }
@@ -778,7 +732,6 @@ namespace Autodesk.Max {
     }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -786,7 +739,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -804,7 +756,6 @@ namespace Autodesk.Max {
     }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -812,7 +763,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -847,7 +797,6 @@ namespace Autodesk.Max {
     }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -855,7 +804,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -867,7 +815,6 @@ namespace Autodesk.Max {
         IINode INode { get;set; } }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -875,7 +822,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -896,7 +842,6 @@ namespace Autodesk.Max {
         bool EntryThumbnail_ { get; } }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -904,7 +849,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -924,7 +868,6 @@ namespace Autodesk.Max {
     }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -932,7 +875,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -977,7 +919,6 @@ namespace Autodesk.Max {
         void RefreshWindow(IBox2 pRefreshRegion); }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -985,7 +926,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>
@@ -1047,7 +987,6 @@ namespace Autodesk.Max {
     }}
 
 namespace Autodesk.Max {
-    using global::Autodesk.Max.MaxSDK.Normalshim.Primitives;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
@@ -1055,7 +994,6 @@ namespace Autodesk.Max {
     using global::System.Drawing.Imaging;
     using global::System.Text;
     using global::System.Runtime.InteropServices;
-    using StdMat;
     using Autodesk.Max.Wrappers;
 
     /// <summary>

@@ -1,5 +1,3 @@
-using static Autodesk.InterOp.TypeTransformer;
-using static Autodesk.InterOp.HandlerTypeTransformer;
 namespace Autodesk.Max {
   
   // Interface BaseInterface

@@ -1,6 +1,4 @@
 using Autodesk.Max.MaxSDK;
-using static Autodesk.InterOp.TypeTransformer;
-using static Autodesk.InterOp.HandlerTypeTransformer;
 using Autodesk.Max.MaxSDK.Util;
 namespace Autodesk.Max {
   

@@ -1,5 +1,3 @@
-using static Autodesk.InterOp.TypeTransformer;
-using static Autodesk.InterOp.HandlerTypeTransformer;
 
 
 using Autodesk.Max.MaxSDK.Util;

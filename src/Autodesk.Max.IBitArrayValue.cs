@@ -1,6 +1,4 @@
 using KeyValuePair = System.Collections.Generic.KeyValuePair<string, Autodesk.Max.IValue>;
-using static Autodesk.InterOp.TypeTransformer;
-using static Autodesk.InterOp.HandlerTypeTransformer;
 
 
 using Autodesk.Max.MaxSDK.Util;

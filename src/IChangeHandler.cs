@@ -2,7 +2,6 @@ using System;
 using System.Security;
 using Autodesk.Max.MaxSDK; 
 using Autodesk.Max.MaxSDK.Util;
-using Autodesk.Max.MaxSDK.Parameters;
 
 namespace Autodesk.Max {
 	/// <summary>

@@ -3,9 +3,6 @@ using System.Security;
 using Autodesk.Max.MaxSDK;
 using Autodesk.Max.MaxSDK.Util;
 using Autodesk.Max.MaxSDK.Graphics;
-using Autodesk.Max.MaxSDK.Geometry; 
-using Autodesk.Max.MaxSDK.Parameters;
-using Autodesk.Max.MaxSDK.ShaderGallery;
 
 
 namespace Autodesk.Max

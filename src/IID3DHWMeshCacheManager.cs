@@ -17,10 +17,10 @@ public interface IID3DHWMeshCacheManager : IBaseInterface
     /// <summary>
     /// Meshes are grouped by material; renderLimit caps how many the manager will draw.
     /// </summary>
-    bool D3DHWMeshCacheManagerAddHWMesh(IINode node, IIHWDrawMesh pMesh, IMaterial mtl, IHardwareMaterial pHWMat, IPoint3 wireframeColor, IMatrix3 tmOverRide, uint attr, uint renderLimit);
+    bool D3DHWMeshCacheManagerAddHWMesh(IINode node, IIHWDrawMesh pMesh, IMaterial mtl, IIHardwareMaterial pHWMat, IPoint3 wireframeColor, IMatrix3 tmOverRide, uint attr, uint renderLimit);
     void D3DHWMeshCacheManagerSetRenderLimit(uint limit);
     uint D3DHWMeshCacheManagerGetRenderLimit();
-    void D3DHWMeshCacheManagerRegisterMaterial(IHardwareMaterial pHWMat, IPoint3 wireframeColor);
+    void D3DHWMeshCacheManagerRegisterMaterial(IIHardwareMaterial pHWMat, IPoint3 wireframeColor);
     void D3DHWMeshCacheManagerDeleteHWMesh(IIHWDrawMesh pMesh);
     /// <summary>
     /// Draws the cached meshes into the window; call after adding them.

@@ -1,9 +1,7 @@
 using System.Security;
 using Autodesk.Max.MaxSDK;
 using Autodesk.Max.MaxSDK.Util;
-using Autodesk.Max.MaxSDK.Parameters;
 using Autodesk.Max.MaxSDK.Graphics;
-using Autodesk.Max.MaxSDK.Geometry;
 
 
 namespace Autodesk.Max {

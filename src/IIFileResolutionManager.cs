@@ -1,5 +1,4 @@
 using System;
-using Position = Autodesk.Max.MaxSDK.IO.Position;
 using Autodesk.Max.MaxSDK.AssetManagement;
 
 using Autodesk.Max.MaxSDK.Util;

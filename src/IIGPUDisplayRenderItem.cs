@@ -1,7 +1,3 @@
-using CriticalSection = Autodesk.Max.MaxSDK.CriticalSection;
-using RefMessageResult = Autodesk.Max.MaxSDK.RefMessageResult;
-using RefResult = Autodesk.Max.MaxSDK.RefResult;
-using SubAnim = Autodesk.Max.MaxSDK.SubAnim;
 
 using Autodesk.Max.MaxSDK.Graphics;
 

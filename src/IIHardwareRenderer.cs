@@ -27,7 +27,7 @@ namespace Autodesk.Max
         /// </summary>
         void StartNode();
         void EndNode(GlobalDelegates.Delegate27 fn);
-        void SetMaterial(IHardwareMaterial pMtl);
+        void SetMaterial(IIHardwareMaterial pMtl);
         Boolean DisplayAllTriangleEdges { get; set; }
         Boolean CanCacheMeshData { get; }
         void DrawMesh(UInt32 type, UInt32 nPrim, IntPtr pAttr, UInt32 nComp, IntPtr pUse, IntPtr ppInd, UInt32 fComp, IntPtr pLen, IntPtr ppData, UInt32 attr, GlobalDelegates.Delegate27 fn);

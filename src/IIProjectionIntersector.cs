@@ -49,7 +49,7 @@ namespace Autodesk.Max
             int flags, // flags, see EIntersectionFlags
             ref float dist, // distance to intersection between pointAndNormal.p and surface
             ref uint rootFaceIndex, // the set to the face which has the closest location to pointAndNormal.p, possibly on the interior/exterior/edge of the face, or the closest vertex
-            Autodesk.Max.MaxSDK.Util.ITab<float> rootFaceBary); // closest location to pointAndNormal.p in clamped barycentric coordinates withing the face.
+            Autodesk.Max.ITab<float> rootFaceBary); // closest location to pointAndNormal.p in clamped barycentric coordinates withing the face.
 
         /*!
         * \param ray is the ray we want to check for intersections against the leaf intialized with InitLeaf()
@@ -61,7 +61,7 @@ namespace Autodesk.Max
         bool LeafIntersectRay(IRay ray,                 // the ray we want to check for intersections against the leaf
             ref float dist,              // distance to intersection between ray.p and surface in units the ray was input, will be >= 0
             ref uint leafFaceIndex,      // index into the list of leaf meshes and ref tracking which leaf mesh was hit, helps quickly compute the world space face normal
-            Autodesk.Max.MaxSDK.Util.ITab<float> leafFaceBary); // the closest location to ray.p in clamped barycentric coordinates withing the face.
+            Autodesk.Max.ITab<float> leafFaceBary); // the closest location to ray.p in clamped barycentric coordinates withing the face.
 
         /*!
         * \param rootFaceIndex Index of the root face on which you are starting your search.

@@ -1,4 +1,3 @@
-using Autodesk.Max.IUtil;
 using Autodesk.Max.MaxSDK.Util;
 using System;
 using System.ComponentModel.Design;

@@ -1,7 +1,7 @@
 namespace Autodesk.Max
 {
     
-    public interface IImageFilter : IFPInterface
+    public partial interface IImageFilter : IFPInterface
     {
     }
 }

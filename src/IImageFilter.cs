@@ -4,7 +4,7 @@ namespace Autodesk.Max;
 /// Post-processing filter wrapper exposing native window handles, configuration blobs and source,
 /// foreground and mask bitmaps.
 /// </summary>
-public interface IImageFilter : System.IEquatable<IImageFilter>, System.IDisposable, INativeObject
+public partial interface IImageFilter : System.IEquatable<IImageFilter>, System.IDisposable, INativeObject
 {
      string Description { get; }
      string AuthorName { get; }

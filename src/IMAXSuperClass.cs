@@ -1,4 +1,3 @@
-using Autodesk.Max.MaxSDK.Core;
 
 namespace Autodesk.Max
 {

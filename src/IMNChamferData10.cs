@@ -1,4 +1,3 @@
-using Autodesk.Max.MaxSDK.Core;
 using Autodesk.Max.MaxSDK.Util;
 using System;
 

@@ -4,8 +4,6 @@ using System.Security;
 using System.Drawing;
 using Autodesk.Max.MaxSDK;
 using Autodesk.Max.MaxSDK.Util;
-using Autodesk.Max.MaxSDK.Geometry;
-using Autodesk.Max.MaxSDK.Parameters;
 using Autodesk.Max.MaxSDK.Graphics;
 
 namespace Autodesk.Max 

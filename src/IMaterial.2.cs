@@ -1,6 +1,6 @@
 namespace Autodesk.Max
 {
-    public interface IMaterial : IReferenceTarget
+    public partial interface IMaterial : IReferenceTarget
     {
     }
 }

@@ -5,7 +5,7 @@ namespace Autodesk.Max;
 /// <summary>
 /// A viewport material with ambient, diffuse and specular colors plus scalar shading terms.
 /// </summary>
-public interface IMaterial : IBaseInterfaceServer, IInterfaceServer, IEquatable<IInterfaceServer>, IDisposable,
+public partial interface IMaterial : IBaseInterfaceServer, IInterfaceServer, IEquatable<IInterfaceServer>, IDisposable,
     INativeObject
 {
     IPoint3 Ka {

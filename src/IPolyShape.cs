@@ -2,10 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Autodesk.Max.MaxSDK;
-using Autodesk.Max.MaxSDK.AsyncFile;
-using Autodesk.Max.MaxSDK.Geometry;
 using Autodesk.Max.MaxSDK.Util;
-using Autodesk.Max.IGame;
 using Autodesk.Max;
 
 namespace Autodesk.Max

@@ -1,9 +1,6 @@
 using System;
 using Autodesk.Max.MaxSDK;
-using Autodesk.Max.MaxSDK.AsyncFile;
-using Autodesk.Max.MaxSDK.Geometry;
 using Autodesk.Max.MaxSDK.Util;
-using Autodesk.Max.IGame;
 using Autodesk.Max;
 
 namespace Autodesk.Max

@@ -5,5 +5,6 @@ namespace Autodesk.Max
     /// </summary>
     public interface ISimpleObject2 : ISimpleObject
     {
+        IIParamBlock2 Pblock2 { get; set; }
     }
 }

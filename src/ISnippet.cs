@@ -178,7 +178,7 @@ namespace Autodesk.Max
         /// <summary>
         /// Deletes transitions marked as selected
         /// </summary>
-        void DeleteSelectedTransitions(IMoFlow MF);
+        void DeleteSelectedTransitions(IIMoFlow MF);
         /// <summary>
         /// Check to see if Child is in the active set of children of Parent.
         /// </summary>

@@ -31,9 +31,9 @@ public abstract class CUIPosData : Implemented, ICUIPosData
 	}
 
 	/// <summary>
-	/// Gets the OS handle to the native implementation of the type.
+	/// Gets the pointer to the native implementation of the type.
 	/// </summary>
-	IntPtr INativeObject.Handle => ((INativeObject)Implementation).Handle;
+	IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
 	/// <summary>Serves as the default hash function.</summary>
 	public override int GetHashCode()

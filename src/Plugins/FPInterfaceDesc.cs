@@ -110,7 +110,7 @@ public abstract class FPInterfaceDesc : FPInterface, IFPInterfaceDesc
 	/// <summary>
 	/// Returns the lifetime control of the interface.
 	/// </summary>
-	public override BaseInterface.LifetimeType LifetimeControl
+	public override Autodesk.Max.BaseInterface.LifetimeType LifetimeControl
 	{
 		get => _Impl.LifetimeControl;
 	}

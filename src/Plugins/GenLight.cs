@@ -1,5 +1,4 @@
 using System;
-using Autodesk.Max.MaxSDK.ParamBlock2;
 using Autodesk.Max.MaxSDK.Util;
 
 namespace Autodesk.Max.Plugins;
@@ -154,6 +153,8 @@ public abstract class GenLight : LightObject, IGenLight
 	/// </summary>
 	public abstract IPoint3 GetHSVColor(int t, IInterval valid);
 
+	public abstract IPoint3 GetHSVColor(int t);
+
 	/// <summary>
 	/// This sets the intensity of the light at the specified time.
 	/// </summary>
@@ -173,6 +174,8 @@ public abstract class GenLight : LightObject, IGenLight
 	/// This returns the contrast of the light at the specified time.
 	/// </summary>
 	public abstract float GetContrast(int t, IInterval valid);
+
+	public abstract float GetContrast(int t);
 
 	/// <summary>
 	/// This method sets the aspect ratio of the light at the specified time.
@@ -445,6 +448,11 @@ public abstract class GenLight : LightObject, IGenLight
 		return _Impl.GetAtmosOpacity(t, valid);
 	}
 
+	public virtual float GetAtmosOpacity(int t)
+	{
+		return _Impl.GetAtmosOpacity(t);
+	}
+
 	/// <summary>
 	/// Specifies the color opacity of the atmosphere applied to shadows.
 	/// </summary>
@@ -459,6 +467,11 @@ public abstract class GenLight : LightObject, IGenLight
 	public virtual float GetAtmosColAmt(int t, IInterval valid)
 	{
 		return _Impl.GetAtmosColAmt(t, valid);
+	}
+
+	public virtual float GetAtmosColAmt(int t)
+	{
+		return _Impl.GetAtmosColAmt(t);
 	}
 
 	/// <summary>
@@ -525,6 +538,11 @@ public abstract class GenLight : LightObject, IGenLight
 		return _Impl.GetDecayRadius(t, valid);
 	}
 
+	public virtual float GetDecayRadius(int t)
+	{
+		return _Impl.GetDecayRadius(t);
+	}
+
 	/// <summary>
 	/// Specifies the softness of the light's diffuse edge.
 	/// </summary>
@@ -539,6 +557,11 @@ public abstract class GenLight : LightObject, IGenLight
 	public virtual float GetDiffuseSoft(int t, IInterval valid)
 	{
 		return _Impl.GetDiffuseSoft(t, valid);
+	}
+
+	public virtual float GetDiffuseSoft(int t)
+	{
+		return _Impl.GetDiffuseSoft(t);
 	}
 
 	/// <summary>
@@ -556,6 +579,11 @@ public abstract class GenLight : LightObject, IGenLight
 	public virtual IPoint3 GetShadColor(int t, IInterval valid)
 	{
 		return _Impl.GetShadColor(t, valid);
+	}
+
+	public virtual IPoint3 GetShadColor(int t)
+	{
+		return _Impl.GetShadColor(t);
 	}
 
 	/// <summary>
@@ -582,6 +610,11 @@ public abstract class GenLight : LightObject, IGenLight
 	public virtual float GetShadMult(int t, IInterval valid)
 	{
 		return _Impl.GetShadMult(t, valid);
+	}
+
+	public virtual float GetShadMult(int t)
+	{
+		return _Impl.GetShadMult(t);
 	}
 
 	/// <summary>

@@ -1,5 +1,4 @@
 using System;
-using Autodesk.Max.MaxSDK.ParamBlock2;
 using Autodesk.Max.MaxSDK.Util;
 
 namespace Autodesk.Max.Plugins;
@@ -100,9 +99,9 @@ public abstract class GizmoClass : ReferenceTarget, IGizmoClass
 	/// <summary>
 	/// Gets the i-th subanim name
 	/// </summary>
-	public override string SubAnimName(int i)
+	public override string SubAnimName(int i, bool localized)
 	{
-		return _Impl.SubAnimName(i);
+		return _Impl.SubAnimName(i, localized);
 	}
 
 	/// <summary>

@@ -2,7 +2,7 @@ namespace Autodesk.Max.Plugins {
     /// <summary>
     /// Base Interface: FPStaticInterface.
     /// </summary>
-    public abstract class IADTObjMgr : FPStaticInterface, Autodesk.Max.Plugins.IIADTObjMgr {
+    public abstract class IADTObjMgr : FPStaticInterface, Autodesk.Max.IIADTObjMgr {
         /// <summary>
         /// Every virtual member below forwards unchanged to the wrapped native object through
         /// _Impl, so a subclass changes behaviour only by overriding the member; the base never
@@ -34,18 +34,18 @@ namespace Autodesk.Max.Plugins {
         /// reference change messages itself; partID is passed by ref so the handler can change it
         /// for the caller.
         /// </summary>
-        public abstract Autodesk.Max.RefResult NotifyRefChanged(Autodesk.Max.IInterval changeInt, Autodesk.Max.IReferenceTarget hTarget, ref nuint partID, Autodesk.Max.RefMessage message);
+        public abstract Autodesk.Max.RefResult NotifyRefChanged(Autodesk.Max.IInterval changeInt, Autodesk.Max.IReferenceTarget hTarget, ref nuint partID, Autodesk.Max.RefMessage message, bool propagate);
         public virtual void RefAdded(Autodesk.Max.IReferenceMaker rm) {
             _Impl.RefAdded(rm);
         }
         public virtual void RefAddedUndoRedo(Autodesk.Max.IReferenceMaker rm) {
             _Impl.RefAddedUndoRedo(rm);
         }
-        public virtual void RefDeleted() {
-            _Impl.RefDeleted();
+        public virtual void RefDeleted(Autodesk.Max.IReferenceMaker oldOwner) {
+            _Impl.RefDeleted(oldOwner);
         }
-        public virtual void RefDeletedUndoRedo() {
-            _Impl.RefDeletedUndoRedo();
+        public virtual void RefDeletedUndoRedo(Autodesk.Max.IReferenceMaker oldOwner) {
+            _Impl.RefDeletedUndoRedo(oldOwner);
         }
         public virtual Autodesk.Max.RefResult TransferReferences(Autodesk.Max.IReferenceTarget oldTarget, bool delOld) {
             return _Impl.TransferReferences(oldTarget, delOld);
@@ -108,14 +108,20 @@ namespace Autodesk.Max.Plugins {
         public virtual Autodesk.Max.IOResult Load(Autodesk.Max.IILoad iload) {
             return _Impl.Load(iload);
         }
+        public virtual Autodesk.Max.IOResult Save(Autodesk.Max.IISave isave, uint param1) {
+            return _Impl.Save(isave, param1);
+        }
+        public virtual Autodesk.Max.IOResult Load(Autodesk.Max.IILoad iload, uint param1) {
+            return _Impl.Load(iload, param1);
+        }
         public virtual int RemapRefOnLoad(int iref) {
             return _Impl.RemapRefOnLoad(iref);
         }
         public virtual void RescaleWorldUnits(float f) {
             _Impl.RescaleWorldUnits(f);
         }
-        public virtual Autodesk.Max.RefResult NotifyDependents(Autodesk.Max.IInterval changeInt, nuint partID, Autodesk.Max.RefMessage message, Autodesk.Max.SClass_ID sclass, bool propagate, Autodesk.Max.IReferenceTarget hTarg) {
-            return _Impl.NotifyDependents(changeInt, partID, message, sclass, propagate, hTarg);
+        public virtual Autodesk.Max.RefResult NotifyDependents(Autodesk.Max.IInterval changeInt, nuint partID, Autodesk.Max.RefMessage message, Autodesk.Max.SClass_ID sclass, bool propagate, Autodesk.Max.IReferenceTarget hTarg, Autodesk.Max.NotifyDependentsOption notifyDependentsOption) {
+            return _Impl.NotifyDependents(changeInt, partID, message, sclass, propagate, hTarg, notifyDependentsOption);
         }
         public virtual void SaveEnum(Autodesk.Max.ISaveEnumProc sep, bool isNodeCall) {
             _Impl.SaveEnum(sep, isNodeCall);
@@ -144,8 +150,11 @@ namespace Autodesk.Max.Plugins {
         public virtual bool ShouldPersistWeakRef(Autodesk.Max.IReferenceTarget rtarg) {
             return _Impl.ShouldPersistWeakRef(rtarg);
         }
-        public virtual string ClassName {
-            get { return _Impl.ClassName; }
+        public virtual void GetClassName(ref string s, bool localized) {
+            _Impl.GetClassName(ref s, localized);
+        }
+        public virtual string ClassName(bool localized) {
+            return _Impl.ClassName(localized);
         }
         public virtual Autodesk.Max.IClass_ID ClassID {
             get { return _Impl.ClassID; }
@@ -206,14 +215,20 @@ namespace Autodesk.Max.Plugins {
         public virtual nint GetProperty(uint id) {
             return _Impl.GetProperty(id);
         }
+        public virtual void AppendProperty(Autodesk.Max.IAnimProperty prop) {
+            _Impl.AppendProperty(prop);
+        }
+        public virtual Autodesk.Max.IAnimProperty FindProperty(uint id) {
+            return _Impl.FindProperty(id);
+        }
         public virtual int NumSubs {
             get { return _Impl.NumSubs; }
         }
         public virtual Autodesk.Max.IAnimatable SubAnim(int i) {
             return _Impl.SubAnim(i);
         }
-        public virtual string SubAnimName(int i) {
-            return _Impl.SubAnimName(i);
+        public virtual string SubAnimName(int i, bool localized) {
+            return _Impl.SubAnimName(i, localized);
         }
         public virtual bool BypassTreeView {
             get { return _Impl.BypassTreeView; }
@@ -422,6 +437,9 @@ namespace Autodesk.Max.Plugins {
         public virtual void AdjustTangents(Autodesk.Max.ITrackHitRecord hit, Autodesk.Max.IParamDimensionBase dim, Autodesk.Max.IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, int dx, int dy, uint flags) {
             _Impl.AdjustTangents(hit, dim, rcGraph, tzoom, tscroll, vzoom, vscroll, dx, dy, flags);
         }
+        public virtual void AdjustTangents(Autodesk.Max.ITrackHitRecord hit, Autodesk.Max.IParamDimensionBase dim, float angle, float length, uint flags) {
+            _Impl.AdjustTangents(hit, dim, angle, length, flags);
+        }
         public virtual bool SubAnimSetKeyBufferPresent(int subNum) {
             return _Impl.SubAnimSetKeyBufferPresent(subNum);
         }
@@ -527,6 +545,9 @@ namespace Autodesk.Max.Plugins {
         public virtual Autodesk.Max.INoteTrack GetNoteTrack(int i) {
             return _Impl.GetNoteTrack(i);
         }
+        public virtual uint DeleteAllNoteTracks {
+            get { return _Impl.DeleteAllNoteTracks; }
+        }
         public virtual void EnumAuxFiles(Autodesk.Max.IAssetEnumCallback assetEnum, uint flags) {
             _Impl.EnumAuxFiles(assetEnum, flags);
         }
@@ -606,11 +627,8 @@ namespace Autodesk.Max.Plugins {
         public virtual bool SvCanSetName(Autodesk.Max.IIGraphObjectManager gom, Autodesk.Max.IIGraphNode gNode) {
             return _Impl.SvCanSetName(gom, gNode);
         }
-        /// <summary>
-        /// name is by ref, so the native side can return a changed name to the caller.
-        /// </summary>
-        public virtual bool SvSetName(Autodesk.Max.IIGraphObjectManager gom, Autodesk.Max.IIGraphNode gNode, ref string name) {
-            return _Impl.SvSetName(gom, gNode, ref name);
+        public virtual bool SvSetName(Autodesk.Max.IIGraphObjectManager gom, Autodesk.Max.IIGraphNode gNode, string name) {
+            return _Impl.SvSetName(gom, gNode, name);
         }
         public virtual bool SvCanRemoveThis(Autodesk.Max.IIGraphObjectManager gom, Autodesk.Max.IIGraphNode gNode) {
             return _Impl.SvCanRemoveThis(gom, gNode);
@@ -707,7 +725,7 @@ namespace Autodesk.Max.Plugins {
         /// Implementation is not an IIADTObjMgr, and the forwarded call fails if Implementation is
         /// null.
         /// </summary>
-        private Autodesk.Max.Plugins.IIADTObjMgr _Impl { get { return (Autodesk.Max.Plugins.IIADTObjMgr)Implementation; } }
+        private Autodesk.Max.IIADTObjMgr _Impl { get { return (Autodesk.Max.IIADTObjMgr)Implementation; } }
         /// <summary>
         /// The constructor is protected, so only a subclass can create a manager, and the class is
         /// abstract in any case.
@@ -717,13 +735,13 @@ namespace Autodesk.Max.Plugins {
         /// Looks up a style by category name and style name; the category string is part of the
         /// lookup, so a style name on its own cannot identify a style.
         /// </summary>
-        public abstract Autodesk.Max.Plugins.IIADTStyle GetStyle(string pCategName, string pStyleName);
+        public abstract Autodesk.Max.IIADTStyle GetStyle(string pCategName, string pStyleName);
         public abstract Autodesk.Max.SClass_ID SuperClassID { get; }
         /// <summary>
         /// Returns a style rather than a bool, so the result gives both whether the node is an
         /// instance and which style it uses.
         /// </summary>
-        public abstract Autodesk.Max.Plugins.IIADTStyle IsInstance(Autodesk.Max.IINode n);
+        public abstract Autodesk.Max.IIADTStyle IsInstance(Autodesk.Max.IINode n);
         /// <summary>
         /// Gives the top node of the instance that contains n, which can be a different node from
         /// n.
@@ -748,7 +766,7 @@ namespace Autodesk.Max.Plugins {
         /// Returns the style for the node once it is unique; pRemapDir is the remap directory to
         /// use for any cloning this needs.
         /// </summary>
-        public abstract Autodesk.Max.Plugins.IIADTStyle MakeUnique(Autodesk.Max.IINode node, Autodesk.Max.IRemapDir pRemapDir);
+        public abstract Autodesk.Max.IIADTStyle MakeUnique(Autodesk.Max.IINode node, Autodesk.Max.IRemapDir pRemapDir);
         /// <summary>
         /// name is passed by ref and may be changed so that it differs from existing category
         /// names.
@@ -758,11 +776,11 @@ namespace Autodesk.Max.Plugins {
         /// <summary>
         /// Fills the given tab with categories and returns the count, matching NumCategories.
         /// </summary>
-        public abstract uint GetCategories(Autodesk.Max.ITab<Autodesk.Max.Plugins.IIADTCategory> categories);
+        public abstract uint GetCategories(Autodesk.Max.ITab<Autodesk.Max.IIADTCategory> categories);
         /// <summary>
         /// Looks up a category by name alone.
         /// </summary>
-        public abstract Autodesk.Max.Plugins.IIADTCategory FindCategory(string pCategName);
+        public abstract Autodesk.Max.IIADTCategory FindCategory(string pCategName);
         /// <summary>
         /// Works in place on the given node tab and adds nodes to the selection it holds; it
         /// returns nothing.

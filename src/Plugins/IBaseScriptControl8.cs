@@ -1,5 +1,3 @@
-using Autodesk.Max.IFPInterface;
-using Autodesk.Max.MaxSDK.Plugins;
 using Autodesk.Max.Plugins;
 
 namespace Autodesk.Max.Plugins

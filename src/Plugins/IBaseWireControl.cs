@@ -1,7 +1,5 @@
 using Autodesk.Max;
 using Autodesk.Max.BaseInterface;
-using Autodesk.Max.IFPInterface;
-using Autodesk.Max.MaxSDK.Plugins;
 using Autodesk.Max.Plugins;
 using System;
 

@@ -1,5 +1,4 @@
 using Autodesk.Max.MaxSDK;
-using Autodesk.Max.MaxSDK.Plugins;
 using Autodesk.Max.Plugins;
 using System;
 
@@ -31,7 +30,7 @@ namespace Autodesk.Max.Plugins
         public bool Equals(IIKeyControl other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((Autodesk.Max.MaxSDK.Util.IImplementable)other).Implementation);
+            return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
         }
 
         public abstract int NumKeys { get; set; }

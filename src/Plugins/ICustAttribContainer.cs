@@ -12,9 +12,9 @@ namespace Autodesk.Max.Plugins {
 			get;
 		}
 		public abstract ICustAttrib GetCustAttrib(int i);
-		public abstract void AppendCustAttrib(ICustAttrib attribute);
-		public abstract void SetCustAttrib(int i, ICustAttrib attribute);
-		public abstract void InsertCustAttrib(int i, ICustAttrib attribute);
+		public abstract bool AppendCustAttrib(ICustAttrib attribute);
+		public abstract bool SetCustAttrib(int i, ICustAttrib attribute);
+		public abstract bool InsertCustAttrib(int i, ICustAttrib attribute);
 		public abstract void RemoveCustAttrib(int i);
 		public abstract IParamDlg CreateParamDlg(IntPtr hwMtlEdit, IIMtlParams imp);
 		public abstract void CopyParametersFrom(IReferenceMaker from, IRemapDir remap);

@@ -1,5 +1,4 @@
 using Autodesk.Max;
-using Autodesk.Max.MaxSDK.Plugins;
 using Autodesk.Max.Plugins;
 using System;
 using System.Collections.Generic;

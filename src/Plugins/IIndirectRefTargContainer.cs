@@ -1,5 +1,4 @@
 using Autodesk.Max;
-using Autodesk.Max.MaxSDK.Plugins;
 using Autodesk.Max.Plugins;
 using System;
 
@@ -35,7 +34,7 @@ namespace Autodesk.Max.Plugins
         public bool Equals(IIIndirectReferenceMaker other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((Autodesk.Max.MaxSDK.Util.IImplementable)other).Implementation);
+            return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
         }
 
         public abstract int NumIndirectRefs { get; }

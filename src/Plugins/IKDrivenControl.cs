@@ -1,6 +1,5 @@
 using Autodesk.Max;
 using Autodesk.Max.BaseInterface;
-using Autodesk.Max.MaxSDK.Plugins;
 using Autodesk.Max.Plugins;
 
 namespace Autodesk.Max.Plugins

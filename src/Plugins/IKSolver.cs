@@ -1,7 +1,6 @@
 using Autodesk.Max;
 using Autodesk.Max.BaseInterface;
 using Autodesk.Max.IKSys;
-using Autodesk.Max.MaxSDK.Plugins;
 using Autodesk.Max.Plugins;
 
 namespace Autodesk.Max.Plugins

@@ -1,7 +1,5 @@
 using Autodesk.Max;
-using Autodesk.Max.MaxSDK.Plugins;
 using Autodesk.Max.Plugins;
-using MaxSDK.BaseInterface.MaxSDK.Plugins;
 
 namespace Autodesk.Max.Plugins
 {

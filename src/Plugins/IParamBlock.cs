@@ -85,7 +85,7 @@ namespace Autodesk.Max.Plugins {
 			  return false;
 		  }
 		  // Throws if other does not implement IImplementable.
-		  return Implementation.Equals(((Autodesk.Max.Wrappers.IImplementable)other).Implementation);
+		  return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
 	  }
 	  protected IParamBlock() {
 	  }

@@ -23,6 +23,7 @@ namespace Autodesk.Max.Plugins {
 		}
 		public abstract void ReleaseDesc();
 		public abstract IParamDef GetParamDef(Int16 id);
+		public abstract IParamDef GetParamDefByIndex(uint parameterIndex);
 		public abstract Int16 Id {
 			get;
 		}
@@ -38,9 +39,10 @@ namespace Autodesk.Max.Plugins {
 		public abstract SClass_ID GetAnimParamControlType(int anim);
 		public abstract SClass_ID GetParamControlType(Int16 id);
 		public abstract ParamType2 GetParameterType(Int16 id);
-		public abstract string GetLocalName(Int16 id, int tabIndex);
+		public abstract string GetLocalName(Int16 id, int tabIndex, bool localized);
 		public abstract bool SetValue(Int16 id, int t, float v, int tabIndex);
 		public abstract bool SetValue(Int16 id, int t, int v, int tabIndex);
+		public abstract bool SetValue(Int16 id, int t, IPoint2 v, int tabIndex);
 		public abstract bool SetValue(Int16 id, int t, IPoint3 v, int tabIndex);
 		public abstract bool SetValue(Int16 id, int t, IPoint4 v, int tabIndex);
 		public abstract bool SetValue(Int16 id, int t, IColor v, int tabIndex);
@@ -60,6 +62,7 @@ namespace Autodesk.Max.Plugins {
 		/// </summary>
 		public abstract bool GetValue(Int16 id, int t, ref float v, IInterval ivalid, int tabIndex);
 		public abstract bool GetValue(Int16 id, int t, ref int v, IInterval ivalid, int tabIndex);
+		public abstract bool GetValue(Int16 id, int t, IPoint2 v, IInterval ivalid, int tabIndex);
 		public abstract bool GetValue(Int16 id, int t, IPoint3 v, IInterval ivalid, int tabIndex);
 		public abstract bool GetValue(Int16 id, int t, IPoint4 v, IInterval ivalid, int tabIndex);
 		public abstract bool GetValue(Int16 id, int t, IColor v, IInterval ivalid, int tabIndex);
@@ -74,21 +77,39 @@ namespace Autodesk.Max.Plugins {
 		public abstract bool GetValue(Int16 id, int t, IMatrix3 v, IInterval ivalid, int tabIndex);
 		public abstract bool GetValue(Int16 id, int t, IAssetUser v, IInterval ivalid, int tabIndex);
 		public abstract IColor GetColor(Int16 id, int t, int tabIndex);
+		public abstract IColor GetColor(Int16 id, int t, IInterval validity, int tabIndex);
 		public abstract IAColor GetAColor(Int16 id, int t, int tabIndex);
+		public abstract IAColor GetAColor(Int16 id, int t, IInterval validity, int tabIndex);
+		public abstract IPoint2 GetPoint2(Int16 id, int t, int tabIndex);
+		public abstract IPoint2 GetPoint2(Int16 id, int t, IInterval validity, int tabIndex);
 		public abstract IPoint3 GetPoint3(Int16 id, int t, int tabIndex);
+		public abstract IPoint3 GetPoint3(Int16 id, int t, IInterval validity, int tabIndex);
 		public abstract IPoint4 GetPoint4(Int16 id, int t, int tabIndex);
+		public abstract IPoint4 GetPoint4(Int16 id, int t, IInterval validity, int tabIndex);
 		public abstract int GetInt(Int16 id, int t, int tabIndex);
+		public abstract int GetInt(Int16 id, int t, IInterval validity, int tabIndex);
 		public abstract float GetFloat(Int16 id, int t, int tabIndex);
+		public abstract float GetFloat(Int16 id, int t, IInterval validity, int tabIndex);
 		public abstract int GetTimeValue(Int16 id, int t, int tabIndex);
+		public abstract int GetTimeValue(Int16 id, int t, IInterval validity, int tabIndex);
 		public abstract string GetStr(Int16 id, int t, int tabIndex);
+		public abstract string GetStr(Int16 id, int t, IInterval validity, int tabIndex);
 		public abstract IMtl GetMtl(Int16 id, int t, int tabIndex);
+		public abstract IMtl GetMtl(Int16 id, int t, IInterval validity, int tabIndex);
 		public abstract ITexmap GetTexmap(Int16 id, int t, int tabIndex);
+		public abstract ITexmap GetTexmap(Int16 id, int t, IInterval validity, int tabIndex);
 		public abstract IPBBitmap GetBitmap(Int16 id, int t, int tabIndex);
+		public abstract IPBBitmap GetBitmap(Int16 id, int t, IInterval validity, int tabIndex);
 		public abstract IINode GetINode(Int16 id, int t, int tabIndex);
+		public abstract IINode GetINode(Int16 id, int t, IInterval validity, int tabIndex);
 		public abstract IReferenceTarget GetReferenceTarget(Int16 id, int t, int tabIndex);
+		public abstract IReferenceTarget GetReferenceTarget(Int16 id, int t, IInterval validity, int tabIndex);
 		public abstract IIParamBlock2 GetParamBlock2(Int16 id, int t, int tabIndex);
+		public abstract IIParamBlock2 GetParamBlock2(Int16 id, int t, IInterval validity, int tabIndex);
 		public abstract IMatrix3 GetMatrix3(Int16 id, int t, int tabIndex);
+		public abstract IMatrix3 GetMatrix3(Int16 id, int t, IInterval validity, int tabIndex);
 		public abstract IAssetUser GetAssetUser(Int16 id, int t, int tabIndex);
+		public abstract IAssetUser GetAssetUser(Int16 id, int t, IInterval validity, int tabIndex);
 		public abstract IPB2Value GetPB2Value(Int16 id, int tabIndex);
 		/// <summary>
 		/// Count through Append act on the table of one table-valued parameter, picked by id.
@@ -99,12 +120,14 @@ namespace Autodesk.Max.Plugins {
 		public abstract int Delete(Int16 id, int start, int num);
 		public abstract int Resize(Int16 id, int num);
 		public abstract void Shrink(Int16 id);
-		public abstract void Sort(Int16 id, GlobalDelegates.Delegate19 cmp);
+		public abstract void Sort(Int16 id, GlobalDelegates.Delegate20 cmp);
 		public abstract int Insert(Int16 id, int at, int num, IntPtr el);
+		public abstract int Insert(Int16 id, int at, int num, IPoint2 el);
 		public abstract int Insert(Int16 id, int at, int num, IPoint3 el);
 		public abstract int Insert(Int16 id, int at, int num, IPoint4 el);
 		public abstract int Insert(Int16 id, int at, int num, IColor el);
 		public abstract int Insert(Int16 id, int at, int num, IAColor el);
+		public abstract int Insert_(Int16 id, int at, int num, IntPtr el);
 		public abstract int Insert(Int16 id, int at, int num, string vel);
 		public abstract int Insert(Int16 id, int at, int num, IMtl el);
 		public abstract int Insert(Int16 id, int at, int num, ITexmap el);
@@ -117,10 +140,12 @@ namespace Autodesk.Max.Plugins {
 		/// allocExtra is passed through with the append, alongside num elements.
 		/// </summary>
 		public abstract int Append(Int16 id, int num, IntPtr el, int allocExtra);
+		public abstract int Append(Int16 id, int num, IPoint2 el, int allocExtra);
 		public abstract int Append(Int16 id, int num, IPoint3 el, int allocExtra);
 		public abstract int Append(Int16 id, int num, IPoint4 el, int allocExtra);
 		public abstract int Append(Int16 id, int num, IColor el, int allocExtra);
 		public abstract int Append(Int16 id, int num, IAColor el, int allocExtra);
+		public abstract int Append_(Int16 id, int num, IntPtr el, int allocExtra);
 		public abstract int Append(Int16 id, int num, string el, int allocExtra);
 		public abstract int Append(Int16 id, int num, IMtl el, int allocExtra);
 		public abstract int Append(Int16 id, int num, ITexmap el, int allocExtra);

@@ -7,8 +7,8 @@ namespace Autodesk.Max.Plugins {
 	/// type, each tied to a node.
 	/// </summary>
 	public abstract class IStdDualVS : ReferenceMaker, IIStdDualVS, IIVertexShader, IEquatable<IIVertexShader>, IReferenceMaker, IAnimatable, IInterfaceServer, IEquatable<IInterfaceServer>, Autodesk.Max.MaxSDK.Util.INoncopyable, IEquatable<Autodesk.Max.MaxSDK.Util.INoncopyable>, IDisposable, INativeObject {
-		public abstract IntPtr Initialize(IMesh mesh, IINode node);
-		public abstract IntPtr Initialize(IMNMesh mnmesh, IINode node);
+		public abstract int Initialize(IMesh mesh, IINode node);
+		public abstract int Initialize(IMNMesh mnmesh, IINode node);
 		public abstract void SetCallback(IIStdDualVSCallback callback);
 		public abstract int FindNodeIndex(IINode node);
 	  private IIStdDualVS _Impl {
@@ -24,7 +24,7 @@ namespace Autodesk.Max.Plugins {
 		  if (other == null) {
 			  return false;
 		  }
-		  return Implementation.Equals(((Autodesk.Max.Wrappers.IImplementable)other).Implementation);
+		  return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
 	  }
 	/// <summary>
 	/// Class identity comes from the native shader, so a subclass inherits it unless it overrides

@@ -29,10 +29,13 @@ namespace Autodesk.Max.Plugins {
 		/// returned value holds.
 		/// </summary>
 		public abstract float GetFlux(int t, IInterval valid);
+		public abstract float GetFlux(int t);
 		public abstract void SetRGBFilter(int t, IPoint3 rgb);
 		public abstract IPoint3 GetRGBFilter(int t, IInterval valid);
+		public abstract IPoint3 GetRGBFilter(int t);
 		public abstract void SetHSVFilter(int t, IPoint3 hsv);
 		public abstract IPoint3 GetHSVFilter(int t, IInterval valid);
+		public abstract IPoint3 GetHSVFilter(int t);
 		public abstract IShadowType ActiveShadowType {
 			get;
 		}
@@ -54,6 +57,7 @@ namespace Autodesk.Max.Plugins {
 			get;
 		}
 		public abstract float GetKelvin(int t, IInterval v);
+		public abstract float GetKelvin(int t);
 		public abstract void SetKelvin(int t, float kelvin);
 		public abstract bool UseKelvin {
 			get; set;
@@ -74,6 +78,7 @@ namespace Autodesk.Max.Plugins {
 			get; set;
 		}
 		public abstract float GetDimmerValue(int t, IInterval valid);
+		public abstract float GetDimmerValue(int t);
 		public abstract void SetDimmerValue(int t, float dimmer);
 		public abstract bool UseMultiplier {
 			get; set;
@@ -83,12 +88,17 @@ namespace Autodesk.Max.Plugins {
 		}
 		public abstract void EnableColorShift(bool on);
 		public abstract float GetResultingIntensity(int t, IInterval valid);
+		public abstract float GetResultingIntensity(int t);
 		public abstract float GetResultingFlux(int t, IInterval valid);
+		public abstract float GetResultingFlux(int t);
 		public abstract float GetRadius(int t, IInterval valid);
+		public abstract float GetRadius(int t);
 		public abstract void SetRadius(int t, float radius);
 		public abstract float GetLength(int t, IInterval valid);
+		public abstract float GetLength(int t);
 		public abstract void SetLength(int t, float length);
 		public abstract float GetWidth(int t, IInterval valid);
+		public abstract float GetWidth(int t);
 		public abstract void SetWidth(int t, float width);
 		/// <summary>
 		/// count gives how many points pointsIn supplies; the two must agree.

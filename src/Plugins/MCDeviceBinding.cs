@@ -2,8 +2,6 @@ using System.Linq;
 using Autodesk.Max;
 namespace Autodesk.Max.Plugins
 {
-	using MaxSDK.Tools;
-	using BaseInterface;
 	
 	/// <summary>
 	///  Base class for wrapping an <see cref="IMCDeviceBinding"/>.  This class can only
@@ -53,11 +51,11 @@ namespace Autodesk.Max.Plugins
 		///  Gets the class name.  This is an implementation of <see cref="Autodesk.Max.IObject.ClassName"/>.
 		/// </summary>
 		/// <value>The class name.</value>
-		public override string ClassName {
+		public override string ClassName(bool localized) {
 			// Class name and super class come from the native object rather than from the derived
 			// class, so an override that returns its own value breaks agreement with what the
 			// application already registered.
-			get { return _Impl.ClassName; }
+			return _Impl.ClassName(localized);
 		}
 		
 		/// <summary>

@@ -17,8 +17,8 @@ namespace Autodesk.Max.Plugins {
 	  /// <summary>
 	  /// Uses the IMaxBakeElement10 cast, so the native object must implement that interface.
 	  /// </summary>
-	  public override object GetInterface_(InterfaceID id) {
-		 return _Impl.GetInterface_(id);
+	  public override object GetInterface(InterfaceID id) {
+		 return ((IAnimatable)_Impl).GetInterface(id);
 		}
 	  protected MaxBakeElement10() {
 		}

@@ -21,8 +21,8 @@ namespace Autodesk.Max.Plugins {
 	  /// Interface queries go straight to the native element, so a subclass that overrides this
 	  /// must forward any id it does not handle itself.
 	  /// </summary>
-	  public override object GetInterface_(InterfaceID id) {
-		 return _Impl.GetInterface_(id);
+	  public override object GetInterface(InterfaceID id) {
+		 return ((IAnimatable)_Impl).GetInterface(id);
 		}
 	  protected MaxBakeElement8() {
 		}

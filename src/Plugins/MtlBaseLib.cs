@@ -24,12 +24,8 @@ namespace Autodesk.Max.Plugins {
 	  public virtual int FindMtl(IMtlBase m) {
 		 return _Impl.FindMtl(m);
 	}
-	  /// <summary>
-	  /// The name is passed by reference, so the native side may write back into the caller's
-	  /// string.
-	  /// </summary>
-	  public virtual int FindMtlByName(ref String name) {
-		 return _Impl.FindMtlByName(ref name);
+	  public virtual int FindMtlByName(String name) {
+		 return _Impl.FindMtlByName(name);
 	}
 	  public virtual void RemoveEntry(int n) {
 		 _Impl.RemoveEntry(n);
@@ -52,10 +48,10 @@ namespace Autodesk.Max.Plugins {
 		 _Impl.SetCount(n, resize);
 	}
 	  /// <summary>
-	  /// Index and result are raw pointers; the caller must keep the index within Count, since no
+	  /// The result is a raw pointer; the caller must keep the index within Count, since no
 	  /// managed bounds check is made here.
 	  /// </summary>
-	  public virtual IntPtr Addr(IntPtr i) {
+	  public virtual IntPtr Addr(int i) {
 		 return _Impl.Addr(i);
 	}
 	  public virtual int Insert(int at, int num, IntPtr el) {
@@ -73,7 +69,7 @@ namespace Autodesk.Max.Plugins {
 	  public virtual void Shrink() {
 		 _Impl.Shrink();
 	}
-	  public virtual void Sort(GlobalDelegates.Delegate19 cmp) {
+	  public virtual void Sort(GlobalDelegates.Delegate20 cmp) {
 		 _Impl.Sort(cmp);
 	}
 	  /// <summary>
@@ -83,11 +79,31 @@ namespace Autodesk.Max.Plugins {
 	  public virtual ITab<Autodesk.Max.IMtlBase> Assign(ITab<Autodesk.Max.IMtlBase> tb) {
 		 return _Impl.Assign(tb);
 	}
-	  public virtual Autodesk.Max.IMtlBase this[IntPtr i] {
+	  public virtual Autodesk.Max.IMtlBase this[int i] {
  	get {
 	  return _Impl[i];
 	}
   }
+	  public virtual ulong Size {
+		 get {
+			return _Impl.Size;
+		}
+	}
+	  public virtual IntPtr Data {
+		 get {
+			return _Impl.Data;
+		}
+	}
+	  public virtual IntPtr Begin {
+		 get {
+			return _Impl.Begin;
+		}
+	}
+	  public virtual IntPtr End {
+		 get {
+			return _Impl.End;
+		}
+	}
 	/// <summary>
 	/// Identity, sub-animation, reference and save/load overrides all defer to the native object,
 	/// so this library saves and clones exactly as the native one does.
@@ -102,10 +118,8 @@ namespace Autodesk.Max.Plugins {
 		 return _Impl.ClassID;
 		}
 	}
-	  public override string ClassName {
-	get {
-		 return _Impl.ClassName;
-		}
+	  public override string ClassName(bool localized) {
+		 return _Impl.ClassName(localized);
 	}
 	  public override int NumSubs {
 	get {
@@ -115,8 +129,8 @@ namespace Autodesk.Max.Plugins {
 	  public override IAnimatable SubAnim(int i) {
 		 return _Impl.SubAnim(i);
 	}
-	  public override string SubAnimName(int i) {
-		 return _Impl.SubAnimName(i);
+	  public override string SubAnimName(int i, bool localized) {
+		 return _Impl.SubAnimName(i, localized);
 	}
 	  public override RefResult AutoDelete() {
 		 return _Impl.AutoDelete();

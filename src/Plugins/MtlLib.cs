@@ -23,11 +23,8 @@ namespace Autodesk.Max.Plugins {
 	  public virtual int FindMtl(IMtl m) {
 		 return _Impl.FindMtl(m);
 	}
-	  /// <summary>
-	  /// The name goes by reference, so the callee may change the caller's string.
-	  /// </summary>
-	  public virtual int FindMtlByName(ref String name) {
-		 return _Impl.FindMtlByName(ref name);
+	  public virtual int FindMtlByName(String name) {
+		 return _Impl.FindMtlByName(name);
 	}
 	  public virtual void RemoveEntry(int n) {
 		 _Impl.RemoveEntry(n);
@@ -50,9 +47,9 @@ namespace Autodesk.Max.Plugins {
 		 _Impl.SetCount(n, resize);
 	}
 	  /// <summary>
-	  /// Raw pointer index with no managed range check; callers must stay within Count.
+	  /// No managed range check; callers must stay within Count.
 	  /// </summary>
-	  public virtual IntPtr Addr(IntPtr i) {
+	  public virtual IntPtr Addr(int i) {
 		 return _Impl.Addr(i);
 	}
 	  public virtual int Insert(int at, int num, IntPtr el) {
@@ -70,7 +67,7 @@ namespace Autodesk.Max.Plugins {
 	  public virtual void Shrink() {
 		 _Impl.Shrink();
 	}
-	  public virtual void Sort(GlobalDelegates.Delegate19 cmp) {
+	  public virtual void Sort(GlobalDelegates.Delegate20 cmp) {
 		 _Impl.Sort(cmp);
 	}
 	  /// <summary>
@@ -79,11 +76,31 @@ namespace Autodesk.Max.Plugins {
 	  public virtual ITab<Autodesk.Max.IMtl> Assign(ITab<Autodesk.Max.IMtl> tb) {
 		 return _Impl.Assign(tb);
 	}
-	  public virtual Autodesk.Max.IMtl this[IntPtr i] {
+	  public virtual Autodesk.Max.IMtl this[int i] {
  	get {
 	  return _Impl[i];
 	}
   }
+	  public virtual ulong Size {
+		 get {
+			return _Impl.Size;
+		}
+	}
+	  public virtual IntPtr Data {
+		 get {
+			return _Impl.Data;
+		}
+	}
+	  public virtual IntPtr Begin {
+		 get {
+			return _Impl.Begin;
+		}
+	}
+	  public virtual IntPtr End {
+		 get {
+			return _Impl.End;
+		}
+	}
 	/// <summary>
 	/// Class identity, references and persistence all come from the native library, so overriding
 	/// one of these alone can make it disagree with the others.
@@ -98,10 +115,8 @@ namespace Autodesk.Max.Plugins {
 		 return _Impl.ClassID;
 		}
 	}
-	  public override string ClassName {
-	get {
-		 return _Impl.ClassName;
-		}
+	  public override string ClassName(bool localized) {
+		 return _Impl.ClassName(localized);
 	}
 	  public override int NumSubs {
 	get {
@@ -111,8 +126,8 @@ namespace Autodesk.Max.Plugins {
 	  public override IAnimatable SubAnim(int i) {
 		 return _Impl.SubAnim(i);
 	}
-	  public override string SubAnimName(int i) {
-		 return _Impl.SubAnimName(i);
+	  public override string SubAnimName(int i, bool localized) {
+		 return _Impl.SubAnimName(i, localized);
 	}
 	  public override RefResult AutoDelete() {
 		 return _Impl.AutoDelete();

@@ -456,6 +456,157 @@ namespace Autodesk.Max.Plugins
 		/// <inheritdoc/>
 		public abstract uint Capability { get; }
 
+		/// <inheritdoc/>
+		public bool Equals(IInterfaceServer other)
+		{
+			if (other == null) return false;
+			return Implementation.Equals(((IImplementable)other).Implementation);
+		}
+
+		/// <inheritdoc/>
+		public virtual IBaseInterface GetInterface(IInterface_ID id)
+		{
+			return _Impl.GetInterface(id);
+		}
+
+		/// <inheritdoc/>
+		public virtual IInterface_ID Id
+		{
+			get => _Impl.Id;
+		}
+
+		/// <inheritdoc/>
+		public virtual Autodesk.Max.BaseInterface.LifetimeType LifetimeControl
+		{
+			get => _Impl.LifetimeControl;
+		}
+
+		/// <inheritdoc/>
+		public virtual bool RegisterNotifyCallback(IInterfaceNotifyCallback incb)
+		{
+			return _Impl.RegisterNotifyCallback(incb);
+		}
+
+		/// <inheritdoc/>
+		public virtual void UnRegisterNotifyCallback(IInterfaceNotifyCallback incb)
+		{
+			_Impl.UnRegisterNotifyCallback(incb);
+		}
+
+		/// <inheritdoc/>
+		public virtual IBaseInterface AcquireInterface
+		{
+			get => _Impl.AcquireInterface;
+		}
+
+		/// <inheritdoc/>
+		public virtual void ReleaseInterface()
+		{
+			_Impl.ReleaseInterface();
+		}
+
+		/// <inheritdoc/>
+		public virtual void DeleteInterface()
+		{
+			_Impl.DeleteInterface();
+		}
+
+		/// <inheritdoc/>
+		public virtual IBaseInterface CloneInterface(nint remapDir)
+		{
+			return _Impl.CloneInterface(remapDir);
+		}
+
+		/// <inheritdoc/>
+		public virtual int _DispatchFn(short fid, int t, IFPValue result, IFPParams p)
+		{
+			return _Impl._DispatchFn(fid, t, result, p);
+		}
+
+		/// <inheritdoc/>
+		public virtual IFPInterfaceDesc Desc
+		{
+			get => _Impl.Desc;
+		}
+
+		/// <inheritdoc/>
+		public virtual int Invoke(short fid, int t, IFPParams params_)
+		{
+			return _Impl.Invoke(fid, t, params_);
+		}
+
+		/// <inheritdoc/>
+		public virtual int Invoke(short fid, IFPParams params_)
+		{
+			return _Impl.Invoke(fid, params_);
+		}
+
+		/// <inheritdoc/>
+		public virtual int Invoke(short fid, int t, IFPValue result, IFPParams params_)
+		{
+			return _Impl.Invoke(fid, t, result, params_);
+		}
+
+		/// <inheritdoc/>
+		public virtual int Invoke(short fid, IFPValue result, IFPParams params_)
+		{
+			return _Impl.Invoke(fid, result, params_);
+		}
+
+		/// <inheritdoc/>
+		public virtual short FindFn(string name)
+		{
+			return _Impl.FindFn(name);
+		}
+
+		/// <inheritdoc/>
+		public virtual bool IsEnabled(short actionID)
+		{
+			return _Impl.IsEnabled(actionID);
+		}
+
+		/// <inheritdoc/>
+		public virtual bool IsChecked(short actionID)
+		{
+			return _Impl.IsChecked(actionID);
+		}
+
+		/// <inheritdoc/>
+		public virtual bool IsVisible(short actionID)
+		{
+			return _Impl.IsVisible(actionID);
+		}
+
+		/// <inheritdoc/>
+		public virtual short GetIsEnabled(short actionID)
+		{
+			return _Impl.GetIsEnabled(actionID);
+		}
+
+		/// <inheritdoc/>
+		public virtual short GetIsChecked(short actionID)
+		{
+			return _Impl.GetIsChecked(actionID);
+		}
+
+		/// <inheritdoc/>
+		public virtual short GetIsVisible(short actionID)
+		{
+			return _Impl.GetIsVisible(actionID);
+		}
+
+		/// <inheritdoc/>
+		public virtual IActionTable ActionTable
+		{
+			get => _Impl.ActionTable;
+		}
+
+		/// <inheritdoc/>
+		public virtual void EnableActions(bool onOff)
+		{
+			_Impl.EnableActions(onOff);
+		}
+
 		private IImageFilter _Impl
 		{
 			// The cast throws InvalidCastException if Implementation does not implement

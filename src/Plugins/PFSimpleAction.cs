@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using Autodesk.Max.MaxSDK.Util;
 using Autodesk.Max.MaxSDK;
-using Autodesk.Max.MaxPlus;
 using Autodesk.Max;
 using Autodesk.Max.BaseInterface;
 
@@ -356,6 +355,8 @@ namespace Autodesk.Max.Plugins
 		/// </summary>
 		public virtual bool CustomPViewIcons { get { return _Impl.CustomPViewIcons; } }
 
+		public virtual bool TransparentPViewIcons { get { return _Impl.TransparentPViewIcons; } }
+
 		public virtual Bitmap ActivePViewIcon { get { return _Impl.ActivePViewIcon; } }
 
 		public virtual Bitmap InactivePViewIcon { get { return _Impl.InactivePViewIcon; } }
@@ -363,6 +364,8 @@ namespace Autodesk.Max.Plugins
 		public virtual Bitmap TruePViewIcon { get { return _Impl.TruePViewIcon; } }
 
 		public virtual Bitmap FalsePViewIcon { get { return _Impl.FalsePViewIcon; } }
+
+		public virtual bool ShowColorSwatch { get { return _Impl.ShowColorSwatch; } }
 
 
 		/// <summary>
@@ -429,8 +432,8 @@ namespace Autodesk.Max.Plugins
 		/// </summary>
 		/// <returns>The sub name.</returns>
 		/// <param name="i">The index.</param>
-		public override string SubAnimName(int i) {
-			return _Impl.SubAnimName(i);
+		public override string SubAnimName(int i, bool localized) {
+			return _Impl.SubAnimName(i, localized);
 		}
 
 		/// <summary>
@@ -538,7 +541,7 @@ namespace Autodesk.Max.Plugins
 		/// own.
 		/// </summary>
 		public override IObjectState Eval(int t) { return _Impl.Eval(t); }
-		public override string ClassName { get { return _Impl.ClassName; } }
+		public override string ClassName(bool localized) { return _Impl.ClassName(localized); }
 		public override IClass_ID ClassID { get { return _Impl.ClassID; } }
 
 		/// <summary>

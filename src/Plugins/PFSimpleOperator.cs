@@ -1,6 +1,5 @@
 using Autodesk.Max.MaxSDK.Util;
 using Autodesk.Max.MaxSDK;
-using Autodesk.Max.MaxPlus;
 using Autodesk.Max;
 using Autodesk.Max.BaseInterface;
 

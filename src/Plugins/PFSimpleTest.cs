@@ -1,6 +1,5 @@
 using Autodesk.Max.MaxSDK.Util;
 using Autodesk.Max.MaxSDK;
-using Autodesk.Max.MaxPlus;
 using Autodesk.Max;
 using Autodesk.Max.BaseInterface;
 
@@ -101,6 +100,11 @@ namespace Autodesk.Max.Plugins
 			// Updates the stored value only; SetLinkActive changes the link itself.
 			_Impl.UpdateLinkActiveValue(linkActive);
 		}
+
+		/// <summary>
+		/// Gets the arrow that links the test to the next action list.
+		/// </summary>
+		public virtual IObject ArrowToNextActionList { get { return _Impl.ArrowToNextActionList; } }
 
 		/// <summary>
 		/// Gets the interface.

@@ -80,11 +80,11 @@ namespace Autodesk.Max.Plugins
         public override uint ObjectDisplayRequirement => _Impl.ObjectDisplayRequirement;
 
         /// <inheritdoc/>
-        public override bool PrepareDisplay(MaxSDK.Graphics.IUpdateDisplayContext prepareDisplayContext) => _Impl.PrepareDisplay(prepareDisplayContext);
+        public override bool PrepareDisplay(Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext prepareDisplayContext) => _Impl.PrepareDisplay(prepareDisplayContext);
 
         /// <inheritdoc/>
-        public override bool UpdatePerNodeItems(MaxSDK.Graphics.IUpdateDisplayContext updateDisplayContext, MaxSDK.Graphics.IUpdateNodeContext nodeContext,
-            MaxSDK.Graphics.IIRenderItemContainer targetRenderItemContainer) => _Impl.UpdatePerNodeItems(updateDisplayContext, nodeContext, targetRenderItemContainer);
+        public override bool UpdatePerNodeItems(Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext updateDisplayContext, Autodesk.Max.MaxSDK.Graphics.IUpdateNodeContext nodeContext,
+            Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer targetRenderItemContainer) => _Impl.UpdatePerNodeItems(updateDisplayContext, nodeContext, targetRenderItemContainer);
 
         /// <inheritdoc/>
         public override IObjectState Eval(int t) => _Impl.Eval(t);

@@ -1,11 +1,8 @@
 using System;
 using Autodesk.Max;
 using Autodesk.Max.BaseInterface;
-using Autodesk.Max.KBase;
 using Autodesk.Max.MaxSDK;
 using Autodesk.Max.MaxSDK.Util;
-using Autodesk.Max.MaxSDK.SceneManagement;
-using Autodesk.Max.IGame;
 namespace Autodesk.Max.Plugins {
 	/// <summary>
 	/// Single ref maker.
@@ -26,8 +23,9 @@ namespace Autodesk.Max.Plugins {
 		/// <summary>
 		/// Gets the name of the class.
 		/// </summary>
-		/// <value>The name of the class.</value>
-		public override string ClassName { get { return _Impl.ClassName; } }
+		/// <returns>The name of the class.</returns>
+		/// <param name="localized">If true, the localized name.</param>
+		public override string ClassName(bool localized) { return _Impl.ClassName(localized); }
 
 		/// <summary>
 		/// Gets the number of references.
@@ -54,6 +52,16 @@ namespace Autodesk.Max.Plugins {
 		/// </summary>
 		/// <value>The reference.</value>
 		public virtual IReferenceTarget Ref { get { return _Impl.Ref; } set { _Impl.Ref = value; } }
+
+		/// <summary>
+		/// Gets or sets whether the reference is dropped when the application shuts down.
+		/// </summary>
+		public virtual Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown AutoDropRefOnShutdown { get { return _Impl.AutoDropRefOnShutdown; } set { _Impl.AutoDropRefOnShutdown = value; } }
+
+		/// <summary>
+		/// Gets whether this is a static instance.
+		/// </summary>
+		public virtual bool IsStaticInstance { get { return _Impl.IsStaticInstance; } }
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="Autodesk.Max.Plugins.SingleRefMaker"/> class.

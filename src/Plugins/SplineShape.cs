@@ -11,7 +11,7 @@ namespace Autodesk.Max.Plugins
 	/// an explicit interface member that forwards to the native object held in Implementation, so
 	/// an override replaces the native behaviour for that member only.
 	/// </summary>
-	public abstract class SplineShape : ShapeObject, ISplineShape, IShapeObject, IGeomObject, IObject, IBaseObject, IReferenceTarget, IReferenceMaker, IAnimatable, IInterfaceServer, IEquatable<IInterfaceServer>, IDisposable, INativeObject, MaxSDK.Util.INoncopyable, IEquatable<MaxSDK.Util.INoncopyable>, IISplineOps, IEquatable<IISplineOps>, IISplineSelect, IEquatable<IISplineSelect>, IISplineSelectData, IEquatable<IISplineSelectData>, IISubMtlAPI, IEquatable<IISubMtlAPI>, IAttachMatDlgUser, IEquatable<IAttachMatDlgUser>
+	public abstract class SplineShape : ShapeObject, ISplineShape, IShapeObject, IGeomObject, IObject, IBaseObject, IReferenceTarget, IReferenceMaker, IAnimatable, IInterfaceServer, IEquatable<IInterfaceServer>, IDisposable, INativeObject, Autodesk.Max.MaxSDK.Util.INoncopyable, IEquatable<Autodesk.Max.MaxSDK.Util.INoncopyable>, IISplineOps, IEquatable<IISplineOps>, IISplineSelect, IEquatable<IISplineSelect>, IISplineSelectData, IEquatable<IISplineSelectData>, IISubMtlAPI, IEquatable<IISubMtlAPI>, IAttachMatDlgUser, IEquatable<IAttachMatDlgUser>
 	{
 		/// <summary>
 		/// The abstract members have no native fallback here, so each derived class owns their full
@@ -225,7 +225,7 @@ namespace Autodesk.Max.Plugins
 			return _Impl.Clone(remap);
 		}
 		
-		public override bool UpdatePerNodeItems(MaxSDK.Graphics.IUpdateDisplayContext updateDisplayContext, MaxSDK.Graphics.IUpdateNodeContext nodeContext, MaxSDK.Graphics.IIRenderItemContainer targetRenderItemContainer) {
+		public override bool UpdatePerNodeItems(Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext updateDisplayContext, Autodesk.Max.MaxSDK.Graphics.IUpdateNodeContext nodeContext, Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer targetRenderItemContainer) {
 			return _Impl.UpdatePerNodeItems(updateDisplayContext, nodeContext, targetRenderItemContainer);
 		}
 		

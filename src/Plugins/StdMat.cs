@@ -106,14 +106,18 @@ namespace Autodesk.Max.Plugins
 		/// Enables/disables pixel sampling.
 		/// </summary>
 		/// <value>Set to True or False.</value>
-		public abstract bool SamplingOn { get; set; }
+		public abstract bool SamplingOn { get; }
+
+		public abstract void SetSamplingOn(bool on);
 
 		/// <summary>
 		/// "shading" values are: SHADE_CONST, SHADE_PHONG, SHADE_METAL,
 		///  SHADE_BLINN <see cref="Autodesk.Max.IExtendedShader"/>
 		/// </summary>
 		/// <value>"shading" values are: SHADE_CONST, SHADE_PHONG, SHADE_METAL, SHADE_BLINN <see cref="Autodesk.Max.IExtendedShader"/></value>
-		public abstract int Shading { get; set; }
+		public abstract int Shading { get; }
+
+		public abstract void SetShading(int s);
 
 		/// <summary>
 		/// "enable" values are true or false.
@@ -165,13 +169,17 @@ namespace Autodesk.Max.Plugins
 		/// Gets or sets a value indicating whether to soften.
 		/// </summary>
 		/// <value><c>true</c> if this the material is soften; otherwise, <c>false</c>.</value>
-		public abstract bool Soften { get; set; }
+		public abstract bool Soften { get; }
+
+		public abstract void SetSoften(bool onoff);
 
 		/// <summary>
 		/// Gets or sets a value indicating whether face mapped.
 		/// </summary>
 		/// <value><c>true</c> if this instance is face mapped; otherwise, <c>false</c>.</value>
-		public abstract bool FaceMap { get; set; }
+		public abstract bool FaceMap { get; }
+
+		public abstract void SetFaceMap(bool onoff);
 
 		/// <summary>
 		/// <para>
@@ -183,7 +191,9 @@ namespace Autodesk.Max.Plugins
 		/// </para>
 		/// </summary>
 		/// <value><c>true</c> if two sided; otherwise, <c>false</c>.</value>
-		public abstract bool TwoSided { get; set; }
+		public abstract bool TwoSided { get; }
+
+		public abstract void SetTwoSided(bool onoff);
 
 		/// <summary>
 		/// <para>
@@ -195,7 +205,9 @@ namespace Autodesk.Max.Plugins
 		/// </para>
 		/// </summary>
 		/// <value><c>true</c> if wire; otherwise, <c>false</c>.</value>
-		public abstract bool Wire { get; set; }
+		public abstract bool Wire { get; }
+
+		public abstract void SetWire(bool onoff);
 
 		/// <summary>
 		/// <para>
@@ -208,7 +220,9 @@ namespace Autodesk.Max.Plugins
 		/// </para>
 		/// </summary>
 		/// <value><c>true</c> if wire units; otherwise, <c>false</c>.</value>
-		public abstract bool WireUnits { get; set; }
+		public abstract bool WireUnits { get; }
+
+		public abstract void SetWireUnits(bool onOff);
 
 		/// <summary>
 		/// <para>
@@ -221,7 +235,9 @@ namespace Autodesk.Max.Plugins
 		/// </para>
 		/// </summary>
 		/// <value><c>true</c> if transparency falls inward; otherwise, <c>false</c>.</value>
-		public abstract bool FalloffOut { get; set; }
+		public abstract bool FalloffOut { get; }
+
+		public abstract void SetFalloffOut(bool onOff);
 
 		/// <summary>
 		/// <para>
@@ -234,7 +250,9 @@ namespace Autodesk.Max.Plugins
 		/// </para>
 		/// </summary>
 		/// <value>The type of the transparency.</value>
-		public abstract int TransparencyType { get; set; }
+		public abstract int TransparencyType { get; }
+
+		public abstract void SetTransparencyType(int type);
 		#endregion
 
 		#region Get values at a specific time

@@ -145,15 +145,19 @@ namespace Autodesk.Max.Plugins
 		public abstract bool HideMapBackFlag
 		{
 			 get;
-			 set;
 		}
+
+		///<inheritdoc/>
+		public abstract void SetHideMapBackFlag(bool b);
 
 		///<inheritdoc/>
 		public abstract bool UseRealWorldScale
 		{
 			 get;
-			 set;
 		}
+
+		///<inheritdoc/>
+		public abstract void SetUseRealWorldScale(bool useRWS);
 
 		#endregion
 	}

@@ -1,7 +1,6 @@
 namespace Autodesk.Max.Plugins
 {
     using Autodesk.Max;
-    using Autodesk.Max.IGameObject.Helpers;
     using System;
 
     /// <summary>

@@ -1,7 +1,6 @@
 namespace Autodesk.Max.Plugins
 {
     using Autodesk.Max;
-    using Autodesk.Max.IGameObject.Helpers;
 
     /// <summary>
     /// Only the superclass ID and schematic-view traversal are forwarded to the native container.

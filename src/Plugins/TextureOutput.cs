@@ -1,7 +1,6 @@
 namespace Autodesk.Max.Plugins
 {
     using Autodesk.Max;
-    using Autodesk.Max.IGameObject.Helpers;
 
     /// <summary>
     /// Filtering, output level, inversion and rollup state are abstract; the superclass ID and

@@ -24,6 +24,10 @@ namespace Autodesk.Max.Plugins
 
 		public abstract float ScaledToRGB(float energy);
 
+		public abstract void ScaledToRGB(float[] energy, IPoint2 xyCoord);
+
+		public abstract float ScaledToRGB(float energy, IPoint2 xyCoord);
+
 		/// <summary>
 		/// The valid interval is passed in alongside the time argument, and the result is the unit
 		/// at time t.
@@ -99,5 +103,37 @@ namespace Autodesk.Max.Plugins
 		///<inheritdoc/>
         public virtual float RGBToScaled(float energy)
 			=> _Impl.RGBToScaled(energy);
+
+		///<inheritdoc/>
+		public virtual void RGBToScaled(float[] energy, IPoint2 xyCoord)
+			=> _Impl.RGBToScaled(energy, xyCoord);
+
+		///<inheritdoc/>
+		public virtual float RGBToScaled(float energy, IPoint2 xyCoord)
+			=> _Impl.RGBToScaled(energy, xyCoord);
+
+		///<inheritdoc/>
+		public virtual void InverseMap(float[] rgb, IPoint2 xyCoord)
+			=> _Impl.InverseMap(rgb, xyCoord);
+
+		///<inheritdoc/>
+		public virtual float InverseMap(float rgb, IPoint2 xyCoord)
+			=> _Impl.InverseMap(rgb, xyCoord);
+
+		///<inheritdoc/>
+		public virtual void InverseMap(float[] rgb)
+			=> _Impl.InverseMap(rgb);
+
+		///<inheritdoc/>
+		public virtual float InverseMap(float rgb)
+			=> _Impl.InverseMap(rgb);
+
+		///<inheritdoc/>
+		public virtual void Update(int t, IINode cameraNode, IIPoint2 renderResolution, float pixelAspectRatio, IInterval validity)
+			=> _Impl.Update(t, cameraNode, renderResolution, pixelAspectRatio, validity);
+
+		///<inheritdoc/>
+		public virtual Autodesk.Max.ToneOperator.IThreadedProcessor AllocateThreadedProcessor
+			=> _Impl.AllocateThreadedProcessor;
 	}
 }

@@ -1,7 +1,6 @@
 namespace Autodesk.Max.Plugins
 {
     using Autodesk.Max;
-    using Autodesk.Max.IGameObject.Helpers;
 
     /// <summary>
     /// UV evaluation, the transform and the slot settings are abstract; only the map channel, the

@@ -1,8 +1,6 @@
 namespace Autodesk.Max.Plugins
 {
     using Autodesk.Max;
-    using Autodesk.Max.IGameObject.Helpers;
-    using Autodesk.Max.MaxSDK.AnimatableInterfaces;
 
     /// <summary>
     /// Comparison, assignment and controller creation are all abstract, so the plug-in defines what

@@ -1,7 +1,6 @@
 namespace Autodesk.Max.Plugins
 {
     using Autodesk.Max;
-    using Autodesk.Max.IGameObject.Helpers;
 
     /// <summary>
     /// Only the superclass ID is forwarded; the rest of the modifier behaviour comes from Modifier.

@@ -1,4 +1,3 @@
-using Autodesk.Max.MaxSDK.ParamBlock2;
 namespace Autodesk.Max.Plugins;
 
 /// <summary>

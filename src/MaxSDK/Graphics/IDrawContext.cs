@@ -1,6 +1,5 @@
 using System;
 using Autodesk.Max.Wrappers;
-using Autodesk.Max.IGameConversionInterface;
 
 namespace Autodesk.Max.MaxSDK.Graphics {
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using Autodesk.Max.MaxSDK.Util;
 using Autodesk.Max.Wrappers;
-using Autodesk.Max.IGameConversionInterface;
 using Autodesk.Max.Plugins;
 using Autodesk.Max.MaxSDK.Graphics;
 

@@ -1,6 +1,5 @@
 using System;
 using Autodesk.Max.MaxSDK.Util;
-using Autodesk.Max.IGameConversionInterface;
 
 namespace Autodesk.Max.MaxSDK.Graphics {
 	/// <summary>

@@ -6,7 +6,7 @@ namespace Autodesk.Max.MaxSDK.Graphics {
 	/// </summary>
 	public interface IISimpleMaterial: IBaseInterface, IInterfaceServer, System.IEquatable<IInterfaceServer>, System.IDisposable, INativeObject {
 		IISimpleMaterial Clone { get; }
-		ISimpleMaterial.FillMode FillMode { get; set; }
+		FillMode FillMode { get; set; }
 		IAColor AmbientColor { get; set; }
 		IAColor DiffuseColor { get; set; }
 		IAColor SpecularColor { get; set; }

@@ -31,11 +31,11 @@ namespace Autodesk.Max.MaxSDK.Graphics
 
         IBlendState BlendState { get; set; }
 
-        Autodesk.Max.MaxSDK.Graphics.IBox2 Viewport { get; set; }
+        Autodesk.Max.IBox2 Viewport { get; set; }
 
-        Autodesk.Max.MaxSDK.Graphics.IPoint2 DepthRange { get; set; }
+        Autodesk.Max.IPoint2 DepthRange { get; set; }
 
-        Autodesk.Max.MaxSDK.Graphics.IBox2 ScissorBox { get; set; }
+        Autodesk.Max.IBox2 ScissorBox { get; set; }
 
         ulong VertexStreamCount { get; }
 
@@ -68,8 +68,8 @@ namespace Autodesk.Max.MaxSDK.Graphics
         /// argument order differs.
         /// </summary>
         void DrawInstanced(Autodesk.Max.MaxSDK.Graphics.PrimitiveType type, int instanceCount, int start, int primCount);
-        void Clear(BufferClearFlag flags, Autodesk.Max.MaxSDK.Graphics.IAColor color, float z, int stencil);
-        void ClearRegion(Autodesk.Max.MaxSDK.Graphics.IBox2 rect, BufferClearFlag flags, Autodesk.Max.MaxSDK.Graphics.IAColor color, float z, int stencil);
+        void Clear(BufferClearFlag flags, Autodesk.Max.IAColor color, float z, int stencil);
+        void ClearRegion(Autodesk.Max.IBox2 rect, BufferClearFlag flags, Autodesk.Max.IAColor color, float z, int stencil);
         /// <summary>
         /// Clears a buffer bound for unordered access with the given raw values.
         /// </summary>

@@ -24,7 +24,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 
         Autodesk.Max.MaxSDK.Graphics.ITargetHandle Target { get; set; }
 
-        bool Clear(Autodesk.Max.MaxSDK.Graphics.IColor color);
+        bool Clear(Autodesk.Max.IColor color);
         void SetUseDepthTarget(bool bUse);
         void SetWorldMatrix(Autodesk.Max.MaxSDK.Graphics.IMatrix44 matrix);
 

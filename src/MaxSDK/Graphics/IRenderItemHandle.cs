@@ -30,6 +30,6 @@ namespace Autodesk.Max.MaxSDK.Graphics
         /// <summary>
         /// Object-space bounding box used for frustum culling.
         /// </summary>
-        Autodesk.Max.MaxSDK.Graphics.IBox3 ObjectBox { get; set; }
+        Autodesk.Max.IBox3 ObjectBox { get; set; }
     }
 }

@@ -16,9 +16,9 @@ namespace Autodesk.Max.MaxSDK.Graphics
         bool Initialize { get; }
 
         Autodesk.Max.MaxSDK.Graphics.IMatrix44 WorldMatrix { get; set; }
-        void SetObjectBox(Autodesk.Max.MaxSDK.Graphics.IBox3 bbox);
+        void SetObjectBox(Autodesk.Max.IBox3 bbox);
 
-        Autodesk.Max.MaxSDK.Graphics.IINode MaxNode { get; }
+        Autodesk.Max.IINode MaxNode { get; }
 
         bool PrimaryVisibility { get; }
 

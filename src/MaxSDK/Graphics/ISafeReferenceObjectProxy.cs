@@ -2,9 +2,6 @@ using System.Security;
 using System.Drawing;
 using Autodesk.Max.MaxSDK;
 using Autodesk.Max.MaxSDK.Util;
-using Autodesk.Max.MaxSDK.Geometry;
-using Autodesk.Max.MaxSDK.Parameters; 
-using Autodesk.Max.MaxSDK.Animation;
 
 
 namespace Autodesk.Max.MaxSDK.Graphics 

@@ -12,11 +12,11 @@ namespace Autodesk.Max.MaxSDK.Graphics
 
         bool Initialize { get; }
 
-        Autodesk.Max.MaxSDK.Graphics.IAColor Ambient { get; set; }
+        Autodesk.Max.IAColor Ambient { get; set; }
 
-        Autodesk.Max.MaxSDK.Graphics.IAColor Diffuse { get; set; }
+        Autodesk.Max.IAColor Diffuse { get; set; }
 
-        Autodesk.Max.MaxSDK.Graphics.IAColor Specular { get; set; }
+        Autodesk.Max.IAColor Specular { get; set; }
 
         /// <summary>
         /// Level scales the specular contribution and Power sets its sharpness.
@@ -25,7 +25,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 
         float SpecularPower { get; set; }
 
-        Autodesk.Max.MaxSDK.Graphics.IAColor Emission { get; set; }
+        Autodesk.Max.IAColor Emission { get; set; }
 
         float Opacity { get; set; }
 

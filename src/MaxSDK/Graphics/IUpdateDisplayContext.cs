@@ -27,6 +27,6 @@ namespace Autodesk.Max.MaxSDK.Graphics
         /// <summary>
         /// i must be below NumberOfOwnerNodes.
         /// </summary>
-        Autodesk.Max.MaxSDK.Graphics.IINode GetOwnerNode(ulong i);
+        Autodesk.Max.IINode GetOwnerNode(ulong i);
     }
 }

@@ -8,6 +8,6 @@ namespace Autodesk.Max.MaxSDK.Graphics
     /// </summary>
     public interface IUpdateViewContext : IEquatable<IUpdateViewContext>, IDisposable, INativeObject
     {
-        Autodesk.Max.MaxSDK.Graphics.IViewExp View { get; set; }
+        Autodesk.Max.IViewExp View { get; set; }
     }
 }

@@ -8,7 +8,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
     /// </summary>
     public interface IViewParameter : IARefObject, IIRefObject, IEquatable<IIRefObject>, IDisposable, INativeObject
     {
-        Autodesk.Max.MaxSDK.Graphics.IViewExp ViewExp { get; set; }
+        Autodesk.Max.IViewExp ViewExp { get; set; }
 
         ulong Width { get; }
 

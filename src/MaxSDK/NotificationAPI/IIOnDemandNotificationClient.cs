@@ -7,7 +7,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI
     /// Monitor call pairs with a StopMonitoring call taking the same target, event mask and user
     /// data.
     /// </summary>
-    public interface IIOnDemandNotificationClient : Autodesk.Max.MaxSDK.NotificationAPI.IINotificationClient, System.IEquatable<Autodesk.Max.MaxSDK.NotificationAPI.IINotificationClient>, System.IDisposable, Autodesk.Max.MaxSDK.INativeObject
+    public interface IIOnDemandNotificationClient : Autodesk.Max.MaxSDK.NotificationAPI.IINotificationClient, System.IEquatable<Autodesk.Max.MaxSDK.NotificationAPI.IINotificationClient>, System.IDisposable, Autodesk.Max.INativeObject
     {
         /// <summary>
         /// Count of events waiting to be delivered by ProcessEvents.

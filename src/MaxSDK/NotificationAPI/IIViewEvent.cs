@@ -2,7 +2,7 @@ using System;
 
 namespace Autodesk.Max.MaxSDK.NotificationAPI
 {
-    public interface IIViewEvent : Autodesk.Max.MaxSDK.NotificationAPI.IIGenericEvent, System.IEquatable<Autodesk.Max.MaxSDK.NotificationAPI.IIGenericEvent>, System.IDisposable, Autodesk.Max.MaxSDK.INativeObject
+    public interface IIViewEvent : Autodesk.Max.MaxSDK.NotificationAPI.IIGenericEvent, System.IEquatable<Autodesk.Max.MaxSDK.NotificationAPI.IIGenericEvent>, System.IDisposable, Autodesk.Max.INativeObject
     {
         /// <summary>
         /// When true, the view looks through the node given by ViewCameraOrLightNode.

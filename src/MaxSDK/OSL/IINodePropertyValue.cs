@@ -6,7 +6,7 @@ namespace Autodesk.Max.MaxSDK.OSL
     /// <summary>
     /// A typed value. Read it only with the getter that matches GetType_.
     /// </summary>
-    public interface IINodePropertyValue : System.IEquatable<Autodesk.Max.MaxSDK.OSL.IINodePropertyValue>, System.IDisposable, Autodesk.Max.MaxSDK.INativeObject
+    public interface IINodePropertyValue : System.IEquatable<Autodesk.Max.MaxSDK.OSL.IINodePropertyValue>, System.IDisposable, Autodesk.Max.INativeObject
     {
         Autodesk.Max.MaxSDK.OSL.INodePropertyValue.Type GetType_ { get; }
         void GetInt(ref int val);

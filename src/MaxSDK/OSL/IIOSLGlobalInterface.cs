@@ -5,7 +5,7 @@ namespace Autodesk.Max.MaxSDK.OSL
     /// <summary>
     /// Global entry point for shading-language maps.
     /// </summary>
-    public interface IIOSLGlobalInterface : Autodesk.Max.IFPStaticInterface, Autodesk.Max.IFPInterfaceDesc, Autodesk.Max.IFPInterface, Autodesk.Max.IBaseInterface, Autodesk.Max.IInterfaceServer, System.IEquatable<Autodesk.Max.IInterfaceServer>, System.IDisposable, Autodesk.Max.MaxSDK.INativeObject
+    public interface IIOSLGlobalInterface : Autodesk.Max.IFPStaticInterface, Autodesk.Max.IFPInterfaceDesc, Autodesk.Max.IFPInterface, Autodesk.Max.IBaseInterface, Autodesk.Max.IInterfaceServer, System.IEquatable<Autodesk.Max.IInterfaceServer>, System.IDisposable, Autodesk.Max.INativeObject
     {
         Autodesk.Max.MaxSDK.OSL.IINodePropertyManager INodePropertyManager { get; }
         /// <summary>

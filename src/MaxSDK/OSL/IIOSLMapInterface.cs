@@ -6,7 +6,7 @@ namespace Autodesk.Max.MaxSDK.OSL
     /// Gives access to the shader source, the compiled forms and the parameters of a
     /// shading-language map.
     /// </summary>
-    public interface IIOSLMapInterface : System.IEquatable<Autodesk.Max.MaxSDK.OSL.IIOSLMapInterface>, System.IDisposable, Autodesk.Max.MaxSDK.INativeObject
+    public interface IIOSLMapInterface : System.IEquatable<Autodesk.Max.MaxSDK.OSL.IIOSLMapInterface>, System.IDisposable, Autodesk.Max.INativeObject
     {
         /// <summary>
         /// The output index is assumed to be within the number of outputs the shader has.

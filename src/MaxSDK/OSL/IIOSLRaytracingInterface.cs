@@ -7,7 +7,7 @@ namespace Autodesk.Max.MaxSDK.OSL
     /// <summary>
     /// Ray tracing that shaders can call.
     /// </summary>
-    public interface IIOSLRaytracingInterface : System.IEquatable<Autodesk.Max.MaxSDK.OSL.IIOSLRaytracingInterface>, System.IDisposable, Autodesk.Max.MaxSDK.INativeObject
+    public interface IIOSLRaytracingInterface : System.IEquatable<Autodesk.Max.MaxSDK.OSL.IIOSLRaytracingInterface>, System.IDisposable, Autodesk.Max.INativeObject
     {
         /// <summary>
         /// The flags argument takes TraceFlags values. The return value is tested against

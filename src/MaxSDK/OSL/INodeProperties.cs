@@ -5,7 +5,7 @@ namespace Autodesk.Max.MaxSDK.OSL
     /// <summary>
     /// The set of named properties for one node.
     /// </summary>
-    public interface INodeProperties : System.IEquatable<Autodesk.Max.MaxSDK.OSL.INodeProperties>, System.IDisposable, Autodesk.Max.MaxSDK.INativeObject
+    public interface INodeProperties : System.IEquatable<Autodesk.Max.MaxSDK.OSL.INodeProperties>, System.IDisposable, Autodesk.Max.INativeObject
     {
         /// <summary>
         /// The is_ustring argument tells how the name is to be looked up.

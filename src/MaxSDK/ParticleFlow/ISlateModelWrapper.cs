@@ -6,7 +6,7 @@ namespace Autodesk.Max.MaxSDK.ParticleFlow
     /// <summary>
     /// Wrapper around a slate model used by the particle flow interface.
     /// </summary>
-    public interface ISlateModelWrapper : System.IEquatable<Autodesk.Max.MaxSDK.ParticleFlow.ISlateModelWrapper>, System.IDisposable, Autodesk.Max.MaxSDK.INativeObject
+    public interface ISlateModelWrapper : System.IEquatable<Autodesk.Max.MaxSDK.ParticleFlow.ISlateModelWrapper>, System.IDisposable, Autodesk.Max.INativeObject
     {
         void SetDirection(Autodesk.Max.MaxSDK.ParticleFlow.SlateModelWrapper.Direction direction);
         void NotifyListenersDisplayColorChanged();

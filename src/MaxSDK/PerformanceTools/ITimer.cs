@@ -5,7 +5,7 @@ namespace Autodesk.Max.MaxSDK.PerformanceTools
     /// <summary>
     /// Call StartTimer before reading EndTimer.
     /// </summary>
-    public interface ITimer : System.IEquatable<Autodesk.Max.MaxSDK.PerformanceTools.ITimer>, System.IDisposable, Autodesk.Max.MaxSDK.INativeObject
+    public interface ITimer : System.IEquatable<Autodesk.Max.MaxSDK.PerformanceTools.ITimer>, System.IDisposable, Autodesk.Max.INativeObject
     {
         void StartTimer();
         double EndTimer { get; }

@@ -5,7 +5,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud
     /// <summary>
     /// Point cloud object that reports how many points it holds.
     /// </summary>
-    public interface IIPointCloud : Autodesk.Max.IFPMixinInterface, Autodesk.Max.IFPInterface, Autodesk.Max.IBaseInterface, Autodesk.Max.IInterfaceServer, System.IEquatable<Autodesk.Max.IInterfaceServer>, System.IDisposable, Autodesk.Max.MaxSDK.INativeObject
+    public interface IIPointCloud : Autodesk.Max.IFPMixinInterface, Autodesk.Max.IFPInterface, Autodesk.Max.IBaseInterface, Autodesk.Max.IInterfaceServer, System.IEquatable<Autodesk.Max.IInterfaceServer>, System.IDisposable, Autodesk.Max.INativeObject
     {
         uint TotalPointCount { get; }
         /// <summary>

@@ -5,7 +5,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud
     /// <summary>
     /// A visible voxel node of a point cloud.
     /// </summary>
-    public interface IIPointCloudVisibleVoxelNode : System.IEquatable<Autodesk.Max.MaxSDK.PointCloud.IIPointCloudVisibleVoxelNode>, System.IDisposable, Autodesk.Max.MaxSDK.INativeObject
+    public interface IIPointCloudVisibleVoxelNode : System.IEquatable<Autodesk.Max.MaxSDK.PointCloud.IIPointCloudVisibleVoxelNode>, System.IDisposable, Autodesk.Max.INativeObject
     {
         Autodesk.Max.IBox3 LocalBoundingBox { get; }
     }

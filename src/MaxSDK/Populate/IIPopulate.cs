@@ -5,7 +5,7 @@ namespace Autodesk.Max.MaxSDK.Populate
     /// <summary>
     /// Static interface for placing animated crowds in the scene.
     /// </summary>
-    public interface IIPopulate : Autodesk.Max.IFPStaticInterface, Autodesk.Max.IFPInterfaceDesc, Autodesk.Max.IFPInterface, Autodesk.Max.IBaseInterface, Autodesk.Max.IInterfaceServer, System.IEquatable<Autodesk.Max.IInterfaceServer>, System.IDisposable, Autodesk.Max.MaxSDK.INativeObject
+    public interface IIPopulate : Autodesk.Max.IFPStaticInterface, Autodesk.Max.IFPInterfaceDesc, Autodesk.Max.IFPInterface, Autodesk.Max.IBaseInterface, Autodesk.Max.IInterfaceServer, System.IEquatable<Autodesk.Max.IInterfaceServer>, System.IDisposable, Autodesk.Max.INativeObject
     {
         /// <summary>
         /// The Add methods register a node as a flow, an idle area or a seat. They return false on

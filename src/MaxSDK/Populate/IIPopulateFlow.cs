@@ -5,7 +5,7 @@ namespace Autodesk.Max.MaxSDK.Populate
     /// <summary>
     /// Mixin on a flow node. Each setter returns false when it does not apply the value.
     /// </summary>
-    public interface IIPopulateFlow : Autodesk.Max.IFPMixinInterface, Autodesk.Max.IFPInterface, Autodesk.Max.IBaseInterface, Autodesk.Max.IInterfaceServer, System.IEquatable<Autodesk.Max.IInterfaceServer>, System.IDisposable, Autodesk.Max.MaxSDK.INativeObject
+    public interface IIPopulateFlow : Autodesk.Max.IFPMixinInterface, Autodesk.Max.IFPInterface, Autodesk.Max.IBaseInterface, Autodesk.Max.IInterfaceServer, System.IEquatable<Autodesk.Max.IInterfaceServer>, System.IDisposable, Autodesk.Max.INativeObject
     {
         float PathWidth { get; }
         bool SetPathWidth(float width);

@@ -5,7 +5,7 @@ namespace Autodesk.Max.MaxSDK.Populate
     /// <summary>
     /// Idle area settings. Each setter returns false when it does not apply the value.
     /// </summary>
-    public interface IIPopulateIdleArea : Autodesk.Max.MaxSDK.Util.INoncopyable, System.IEquatable<Autodesk.Max.MaxSDK.Util.INoncopyable>, System.IDisposable, Autodesk.Max.MaxSDK.INativeObject
+    public interface IIPopulateIdleArea : Autodesk.Max.MaxSDK.Util.INoncopyable, System.IEquatable<Autodesk.Max.MaxSDK.Util.INoncopyable>, System.IDisposable, Autodesk.Max.INativeObject
     {
         bool SetIdleAreaObjInstance(Autodesk.Max.IReferenceTarget instance);
         float Density { get; }

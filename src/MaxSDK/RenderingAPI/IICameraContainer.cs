@@ -6,7 +6,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI
     /// Gives the camera used for rendering. Methods that take an interval narrow it to the period
     /// over which the result stays valid.
     /// </summary>
-    public interface IICameraContainer : IEquatable<IICameraContainer>, IDisposable, Autodesk.Max.MaxSDK.INativeObject
+    public interface IICameraContainer : IEquatable<IICameraContainer>, IDisposable, Autodesk.Max.INativeObject
     {
         IINode CameraNode { get; }
         /// <summary>

@@ -25,6 +25,6 @@ namespace Autodesk.Max.Plugins.MaxSDK
 		public override bool IsRealDependency(IReferenceTarget rtarg) => _Impl.IsRealDependency(rtarg);
 
 		///<inheritdoc/>
-		public override string ClassName => _Impl.ClassName;
+		public override string ClassName(bool localized) => _Impl.ClassName(localized);
 	}
 }

@@ -2,10 +2,6 @@ using System;
 using System.Security;
 using Autodesk.Max.MaxSDK;
 using Autodesk.Max.MaxSDK.Util;
-using Autodesk.Max.MaxSDK.Parameters;
-using Autodesk.Max.MaxSDK.Animation;
-using Autodesk.Max.MaxSDK.TrackViewAPI;
-using Autodesk.Max.MaxSDK.SceneInterface;
 
 namespace Autodesk.Max.MaxSDK.RenderingAPI.Translator
 {

@@ -1,0 +1,9 @@
+namespace Autodesk.Max
+{
+    /// <summary>
+    /// Told of action item events.
+    /// </summary>
+    public interface IActionEventCallback : IEquatable<IActionEventCallback>, IDisposable, INativeObject
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Autodesk.Max
+{
+    /// <summary>
+    /// The view window of the script listener.
+    /// </summary>
+    public interface IListenerViewWindow : IEquatable<IListenerViewWindow>, IDisposable, INativeObject
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Autodesk.Max
+{
+    /// <summary>
+    /// A list of modifier contexts.
+    /// </summary>
+    public interface IModContextList : ITab<IModContext>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Autodesk.Max
+{
+    /// <summary>
+    /// The command mode for the spline boolean operation.
+    /// </summary>
+    public interface ISSBooleanCMode : ICommandMode
+    {
+    }
+}

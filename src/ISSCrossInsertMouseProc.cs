@@ -1,0 +1,9 @@
+namespace Autodesk.Max
+{
+    /// <summary>
+    /// The mouse procedure for inserting vertices where splines cross.
+    /// </summary>
+    public interface ISSCrossInsertMouseProc : IMouseCallBack
+    {
+    }
+}

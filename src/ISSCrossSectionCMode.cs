@@ -1,0 +1,9 @@
+namespace Autodesk.Max
+{
+    /// <summary>
+    /// The command mode for building spline cross sections.
+    /// </summary>
+    public interface ISSCrossSectionCMode : ICommandMode
+    {
+    }
+}

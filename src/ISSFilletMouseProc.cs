@@ -1,0 +1,9 @@
+namespace Autodesk.Max
+{
+    /// <summary>
+    /// The mouse procedure for filleting spline vertices.
+    /// </summary>
+    public interface ISSFilletMouseProc : IMouseCallBack
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Autodesk.Max
+{
+    /// <summary>
+    /// The command mode for outlining a spline.
+    /// </summary>
+    public interface ISSOutlineCMode : ICommandMode
+    {
+    }
+}

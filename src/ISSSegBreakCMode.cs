@@ -1,0 +1,9 @@
+namespace Autodesk.Max
+{
+    /// <summary>
+    /// The command mode for breaking a spline segment.
+    /// </summary>
+    public interface ISSSegBreakCMode : ICommandMode
+    {
+    }
+}

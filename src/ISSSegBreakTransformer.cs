@@ -1,0 +1,9 @@
+namespace Autodesk.Max
+{
+    /// <summary>
+    /// The transformer that drives spline segment breaking from the mouse.
+    /// </summary>
+    public interface ISSSegBreakTransformer : ITransformer
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Autodesk.Max
+{
+    /// <summary>
+    /// The mouse procedure for trimming a spline.
+    /// </summary>
+    public interface ISSTrimMouseProc : IMouseCallBack
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Autodesk.Max
+{
+    /// <summary>
+    /// A spherical gizmo object.
+    /// </summary>
+    public interface ISphereGizmoObject : IGizmoObject
+    {
+    }
+}

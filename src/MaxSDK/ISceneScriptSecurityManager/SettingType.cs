@@ -1,0 +1,8 @@
+namespace Autodesk.Max.MaxSDK.ISceneScriptSecurityManager;
+
+/// <summary>
+/// Which set of security settings a query consults.
+/// </summary>
+public enum SettingType : uint
+{
+}

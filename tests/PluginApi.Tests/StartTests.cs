@@ -1,0 +1,33 @@
+using System.Reflection;
+using Autodesk.Max;
+using Host;
+using Xunit;
+
+namespace PluginApi.Tests;
+
+public class StartTests
+{
+    [Fact]
+    public void Loader_initializes_each_plugin_with_its_global_and_sync_and_cleans_up_on_unload()
+    {
+        var loader = new Loader(AppContext.BaseDirectory);
+        loader.LoadAssembly("ExamplePlugin");
+
+        Assert.True(loader.AssemblyLoaded("ExamplePlugin"));
+        var plugin = loader.AssemblyOf("ExamplePlugin").GetType("ExamplePlugin.Plugin");
+        object Held(string name) => plugin.GetProperty(name, BindingFlags.Public | BindingFlags.Static).GetValue(null);
+        Assert.Same(loader.Global, Held("Global"));
+        Assert.Same(loader, Held("Sync"));
+
+        loader.UnloadAssembly("ExamplePlugin");
+        Assert.False(loader.AssemblyLoaded("ExamplePlugin"));
+        Assert.Null(Held("Global"));
+    }
+
+    [Fact]
+    public void Every_type_of_the_api_loads()
+    {
+        var types = typeof(IPlugin).Assembly.GetTypes();
+        Assert.NotEmpty(types);
+    }
+}
