@@ -5,7 +5,7 @@ namespace Autodesk.Max;
 /// This interface is expected to be mixed in a SimpleHelperObject derived object.
 /// This interface is not thread safe, it should not be used in thread.
 /// </summary>
-public  interface IPFSimpleAction : IHelperObject, IIPFAction
+public  interface IPFSimpleAction : IHelperObject, IIPFAction, IIPViewItem
 {
    /// <summary>
    /// Class descriptor and parameter block that back this simple action.
