@@ -11,6 +11,8 @@ namespace Autodesk.Max
         /// IndirectOnly limits the operator to indirect light.
         /// </summary>
         bool IndirectOnly { get; set; }
+
+        bool IsPhysicalSpace { get; }
     
         // Operations
         void Update(int t, IINode cameraNode, IIPoint2 renderResolution, float pixelAspectRatio, IInterval validity);

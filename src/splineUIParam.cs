@@ -3,7 +3,7 @@ namespace Autodesk.Max
     /// <summary>
     /// Names a spline editing setting of the user interface, for GetUIParam and SetUIParam.
     /// </summary>
-    public enum splineUIParam
+    public enum splineUIParam : uint
     {
     }
 }

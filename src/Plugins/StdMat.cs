@@ -166,7 +166,7 @@ namespace Autodesk.Max.Plugins
 		#region Get/Set paramaters
 
 		/// <summary>
-		/// Gets or sets a value indicating whether to soften.
+		/// Gets a value indicating whether to soften.
 		/// </summary>
 		/// <value><c>true</c> if this the material is soften; otherwise, <c>false</c>.</value>
 		public abstract bool Soften { get; }
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Plugins
 		public abstract void SetSoften(bool onoff);
 
 		/// <summary>
-		/// Gets or sets a value indicating whether face mapped.
+		/// Gets a value indicating whether face mapped.
 		/// </summary>
 		/// <value><c>true</c> if this instance is face mapped; otherwise, <c>false</c>.</value>
 		public abstract bool FaceMap { get; }
