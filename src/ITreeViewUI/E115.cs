@@ -30,7 +30,7 @@ public enum E115 : uint {
 	ShowToolbar,
 	HideToolbar,
 	GetToolbarName,
-	DeleteToolbar,
+	DeleteToolbar = GetToolbarName + 2,
 	AddToolbar,
 	ToolbarCount,
 	SaveUILayout,
