@@ -10,14 +10,12 @@ namespace Autodesk.Max.Plugins
         object impl;
         public object Implementation
         {
-            // Reading unwraps one level: the stored object must itself implement IImplementable,
-            // otherwise this cast throws, and a null store throws too.
-            get => ((IImplementable)impl).Implementation;
+            // Reading returns the stored object exactly as it was set.
+            get => impl;
             set => impl = value;
         }
         /// <summary>
-        /// Checks the stored field first so that an unset wrapper reports false instead of throwing
-        /// from the getter.
+        /// True once Implementation has been set.
         /// </summary>
         public bool __Initialized => impl != null && Implementation != null;
     }

@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using Autodesk.Max;
 using Autodesk.Max.Plugins;
 
 namespace Host
@@ -26,7 +25,7 @@ namespace Host
         public static HostObject Join(Type plugInterface, Implemented plugin)
         {
             var host = (HostObject)DispatchProxy.Create(plugInterface, typeof(HostObject));
-            plugin.Implementation = new Holder(host);
+            plugin.Implementation = host;
             return host;
         }
 
@@ -38,14 +37,6 @@ namespace Host
             if (Answers.TryGetValue(method.Name, out var answer)) return answer;
             var type = method.ReturnType;
             return type.IsValueType && type != typeof(void) ? Activator.CreateInstance(type) : null;
-        }
-
-        /// <summary>
-        /// The holder that the host sets into Implementation; Implemented unwraps it.
-        /// </summary>
-        sealed class Holder(object implementation) : IImplementable
-        {
-            public object Implementation { get; } = implementation;
         }
     }
 }

@@ -14,8 +14,6 @@ public class BridgeTests
     class Iface : BaseInterface { public override LifetimeType LifetimeControl => LifetimeType.WantsRelease; }
     class Server : BaseInterfaceServer { }
     class Unique : Noncopyable { }
-    /// <summary>A holder as the host sets it: Implemented unwraps it.</summary>
-    sealed class Holder(object implementation) : IImplementable { public object Implementation => implementation; }
 
     [Fact]
     public void BaseInterface_answers_its_overrides_and_forwards_the_rest()
@@ -32,7 +30,7 @@ public class BridgeTests
     }
 
     [Fact]
-    public void Implementation_unwraps_the_hosts_holder_and_is_not_initialized_before_it_is_set()
+    public void Implementation_is_the_object_set_and_is_not_initialized_before_it_is_set()
     {
         var plugin = new Server();
         Assert.False(plugin.__Initialized);
@@ -53,7 +51,7 @@ public class BridgeTests
     {
         Implemented a = make(), b = make(), other = make();
         var host = HostObject.Join<T>(a);
-        b.Implementation = new Holder(host.Proxy);
+        b.Implementation = host.Proxy;
         HostObject.Join<T>(other);
 
         Assert.False(a.Equals(null));
