@@ -26,9 +26,8 @@ namespace Autodesk.Max.Plugins
         /// <inheritdoc />
         public override bool Equals(object obj)
         {
-            // Null is unequal; any non-null object that is not an IRedrawViewsCallback makes the
-            // cast throw instead of returning false.
-            if (obj == null)
+            // Null and any object that is not an IRedrawViewsCallback are unequal.
+            if (!(obj is IRedrawViewsCallback))
                 return false;
             return Equals((IRedrawViewsCallback)obj);
         }
