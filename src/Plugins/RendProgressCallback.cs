@@ -26,11 +26,10 @@ namespace Autodesk.Max.Plugins
         /// <inheritdoc />
         public override bool Equals(object obj)
         {
-            // Null gives false; a non-null object of another type throws InvalidCastException here
-            // instead of returning false.
+            // Null gives false; a non-null object of another type also gives false.
             if (obj == null)
                 return false;
-            return Equals((IRendProgressCallback)obj);
+            return Equals(obj as IRendProgressCallback);
         }
 
         /// <inheritdoc/>
