@@ -72,9 +72,9 @@ namespace Autodesk.Max.imrShaderClassDesc
         MtlPhen = (1 << (int)ApplyTypes.MtlPhen),
 
         /// <summary>
-        /// All is 0, not the OR of every bit, so a mask test that uses All never matches.
+        /// All is the OR of every flag bit, so a mask test that uses All matches any flag.
         /// </summary>
-        All = 0,
+        All = (1 << (int)ApplyTypes.Count) - 1,
 
         /// <summary>
         /// Default = 2 | 64 | 32768 | 1048576 = 1081410.
