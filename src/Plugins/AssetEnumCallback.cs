@@ -51,8 +51,8 @@ namespace Autodesk.Max.Plugins
             if (obj == null)
                 return false;
 
-            // A non-null object of another type makes this cast throw instead of returning false.
-            return Equals((IAssetEnumCallback)obj);
+            // A non-null object of another type also gives false.
+            return Equals(obj as IAssetEnumCallback);
         }
         /// <inheritdoc cref="IEquatable{T}.Equals(T)"/>
         public bool Equals(IAssetEnumCallback other)

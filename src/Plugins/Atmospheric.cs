@@ -111,8 +111,8 @@ namespace Autodesk.Max.Plugins
             if (obj == null)
                 return false;
 
-            // Any non-null object that is not an IAxisChangeCallback makes this cast throw.
-            return Equals((IAxisChangeCallback)obj);
+            // Any non-null object that is not an IAxisChangeCallback gives false.
+            return Equals(obj as IAxisChangeCallback);
         }
         /// <inheritdoc cref="IEquatable{T}.Equals(T)"/>
         public bool Equals(IAxisChangeCallback other)

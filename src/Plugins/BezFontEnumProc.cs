@@ -29,9 +29,9 @@ public abstract class BezFontEnumProc : Implemented, IBezFontEnumProc
     public override int GetHashCode() { return Implementation.GetHashCode(); }
 
     /// <summary>
-    /// The cast throws InvalidCastException if obj is not an IBezFontEnumProc.
+    /// An obj that is not an IBezFontEnumProc gives false.
     /// </summary>
-    public override bool Equals(object? obj) { if (obj == null) { return false; } return Equals((IBezFontEnumProc?)obj); }
+    public override bool Equals(object? obj) { if (obj == null) { return false; } return Equals(obj as IBezFontEnumProc); }
     /// <summary>
     /// Throws if other does not also implement IImplementable.
     /// </summary>

@@ -29,9 +29,9 @@ public abstract class BitArrayCallback : Implemented, IBitArrayCallback
     public override int GetHashCode() { return Implementation.GetHashCode(); }
 
     /// <summary>
-    /// The cast throws if obj is not an IBitArrayCallback.
+    /// An obj that is not an IBitArrayCallback gives false.
     /// </summary>
-    public override bool Equals(object? obj) { if (obj == null) { return false; } return Equals((IBitArrayCallback?)obj); }
+    public override bool Equals(object? obj) { if (obj == null) { return false; } return Equals(obj as IBitArrayCallback); }
     /// <summary>
     /// Throws if other does not also implement IImplementable.
     /// </summary>

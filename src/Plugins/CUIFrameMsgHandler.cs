@@ -36,9 +36,8 @@ public abstract class CUIFrameMsgHandler : Implemented, ICUIFrameMsgHandler
 	public override bool Equals(object obj)
 	{
 		if (obj == null) return false;
-		// A non-null object of another type makes this cast throw InvalidCastException instead of
-		// returning false.
-		return Equals((ICUIFrameMsgHandler)obj);
+		// A non-null object of another type also gives false.
+		return Equals(obj as ICUIFrameMsgHandler);
 	}
 
 	/// <summary>

@@ -46,11 +46,10 @@ public abstract class CUIPosData : Implemented, ICUIPosData
 	/// <summary>Determines whether the specified object is equal to this instance.</summary>
 	public override bool Equals(object obj)
 	{
-		// A non-null object that is not an ICUIPosData makes this cast throw InvalidCastException
-		// instead of returning false.
+		// A non-null object that is not an ICUIPosData also gives false.
 		if (obj == null) return false;
 		// Delegates to the typed overload so that both Equals paths compare the same thing.
-		return Equals((ICUIPosData)obj);
+		return Equals(obj as ICUIPosData);
 	}
 
 	/// <summary>

@@ -64,7 +64,7 @@ namespace Autodesk.Max.Plugins
             if (obj == null) { return false; }
             // Delegates to the typed overload, so identity is decided by the wrapped
             // implementation alone.
-            return Equals((IClassDesc)obj);
+            return Equals(obj as IClassDesc);
         }
 
         /// <summary>

@@ -36,12 +36,12 @@ namespace Autodesk.Max.Plugins
         }
 
         /// <summary>
-        /// Any non-null argument that is not an ICommandMode throws InvalidCastException.
+        /// Any non-null argument that is not an ICommandMode gives false.
         /// </summary>
         public override bool Equals(object obj)
         {
             if (obj == null) { return false; }
-            return Equals((ICommandMode)obj);
+            return Equals(obj as ICommandMode);
         }
 
         /// <summary>

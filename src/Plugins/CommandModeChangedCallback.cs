@@ -46,7 +46,7 @@ namespace Autodesk.Max.Plugins
         public override bool Equals(object obj)
         {
             if (obj == null) { return false; }
-            return Equals((ICommandModeChangedCallback)obj);
+            return Equals(obj as ICommandModeChangedCallback);
         }
 
         /// <summary>

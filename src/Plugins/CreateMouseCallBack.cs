@@ -42,7 +42,7 @@ namespace Autodesk.Max.Plugins {
         public override bool Equals(object obj)
         {
             if (obj == null) { return false; }
-            return Equals((ICreateMouseCallBack)obj);
+            return Equals(obj as ICreateMouseCallBack);
         }
 
         /// <summary>

@@ -33,10 +33,9 @@ namespace Autodesk.Max.Plugins {
     /// The object to compare with the current object.
     /// True if the specified Object is equal to the current Object;
     public override bool Equals(object obj) {
-      // Any non-null object is cast to the interface, so passing an unrelated type throws an
-      // invalid cast exception instead of returning false.
+      // Passing an object of an unrelated type also returns false.
       if (obj == null) { return false; }    
-      return this.Equals((IDependentEnumProc)obj);
+      return this.Equals(obj as IDependentEnumProc);
     }
     /// The object to compare with the current object.
     /// True if the specified Object is equal to the current Object;

@@ -33,9 +33,8 @@ namespace Autodesk.Max.Plugins {
     /// True if the specified Object is equal to the current Object;
     public override bool Equals(object obj) {
       if (obj == null) { return false; }    
-      // The object is cast without checking its type, so an object of another type throws rather
-      // than returning false.
-      return this.Equals((IEventUser)obj);
+      // An object of another type also returns false.
+      return this.Equals(obj as IEventUser);
     }
     /// The object to compare with the current object.
     /// True if the specified Object is equal to the current Object;

@@ -32,8 +32,8 @@ namespace Autodesk.Max.Plugins {
     /// True if the specified Object is equal to the current Object;
     public override bool Equals(object obj) {
       if (obj == null) { return false; }    
-      // An object that is not an IExitMAXCallback causes an invalid cast exception.
-      return this.Equals((IExitMAXCallback)obj);
+      // An object that is not an IExitMAXCallback gives false.
+      return this.Equals(obj as IExitMAXCallback);
     }
     /// The object to compare with the current object.
     /// True if the specified Object is equal to the current Object;

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Plugins
 			// A null argument returns false before any cast is made.
 			if (obj == null) return false;
 
-			return Equals((IHitByNameDlgCallback)obj);
+			return Equals(obj as IHitByNameDlgCallback);
 		}
 
 		/// <inheritdoc/>
@@ -175,7 +175,7 @@ namespace Autodesk.Max.Plugins
 		{
 			if (obj == null) return false;
 
-			return Equals((IHSVCallback)obj);
+			return Equals(obj as IHSVCallback);
 		}
 
 		/// <inheritdoc/>
@@ -288,7 +288,7 @@ namespace Autodesk.Max.Plugins
 		{
 			if (obj == null) return false;
 
-			return Equals((IImageFilter)obj);
+			return Equals(obj as IImageFilter);
 		}
 
 		/// <inheritdoc/>
@@ -649,7 +649,7 @@ namespace Autodesk.Max.Plugins
 		{
 			if (obj == null) return false;
 
-			return Equals((IInterfaceServer)obj);
+			return Equals(obj as IInterfaceServer);
 		}
 
 		/// <inheritdoc/>

@@ -25,10 +25,10 @@ namespace Autodesk.Max.Plugins
         /// <inheritdoc />
         public override bool Equals(object obj)
         {
-            // Null gives false; a non-null object that is not an ISceneExport throws on the cast.
+            // Null and a non-null object that is not an ISceneExport give false.
             if (obj == null)
                 return false;
-            return Equals((ISceneExport)obj);
+            return Equals(obj as ISceneExport);
         }
 
         /// <inheritdoc/>

@@ -39,9 +39,8 @@ namespace Autodesk.Max.Plugins {
                 return false;
             }
 
-            // A non-null object that is not an ISpaceArrayCallback makes this cast throw
-            // InvalidCastException instead of returning false.
-            return Equals((ISpaceArrayCallback)obj);
+            // A non-null object that is not an ISpaceArrayCallback also gives false.
+            return Equals(obj as ISpaceArrayCallback);
         }
 
         public bool Equals(ISpaceArrayCallback other) {

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Plugins
         public override int GetHashCode() => Implementation.GetHashCode();
 
         /// <inheritdoc/>
-        public override bool Equals(object obj) => obj == null ? false : Equals((ITimeChangeCallback)obj);
+        public override bool Equals(object obj) => obj == null ? false : Equals(obj as ITimeChangeCallback);
 
         /// <inheritdoc/>
         public bool Equals(ITimeChangeCallback other) => other == null ? false : Implementation.Equals(((IImplementable)other).Implementation);

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Plugins
         public override int GetHashCode() => Implementation.GetHashCode();
 
         /// <inheritdoc/>
-        public override bool Equals(object obj) => obj == null ? false : Equals((ITimeMap)obj);
+        public override bool Equals(object obj) => obj == null ? false : Equals(obj as ITimeMap);
 
         /// <inheritdoc/>
         public bool Equals(ITimeMap other) => other == null ? false : Implementation.Equals(((IImplementable)other).Implementation);

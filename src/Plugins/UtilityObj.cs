@@ -21,7 +21,7 @@ namespace Autodesk.Max.Plugins
         public override int GetHashCode() => Implementation.GetHashCode();
 
         /// <inheritdoc/>
-        public override bool Equals(object obj) => obj == null ? false : Equals((IUtilityObj)obj);
+        public override bool Equals(object obj) => obj == null ? false : Equals(obj as IUtilityObj);
 
         /// <inheritdoc/>
         public bool Equals(IUtilityObj other) => other == null ? false : Implementation.Equals(((IImplementable)other).Implementation);

@@ -55,6 +55,7 @@ public class BridgeTests
         HostObject.Join<T>(other);
 
         Assert.False(a.Equals(null));
+        Assert.False(a.Equals(new object()));
         Assert.True(a.Equals(b));
         Assert.False(a.Equals(other));
         Assert.Equal(a.GetHashCode(), b.GetHashCode());
