@@ -3,12 +3,12 @@
 namespace Autodesk.Max
 {
   /// <summary>
-  /// Abort and Continue share 1; only Stop (0) is distinct.
+  /// Abort holds a value of its own, so it cannot be taken for Continue.
   /// </summary>
   public enum MouseCreationState : uint
   {
     Continue = 1,
     Stop = 0,
-    Abort = 1
+    Abort = uint.MaxValue
   }
 }

@@ -1,11 +1,11 @@
 namespace Autodesk.Max.IAutoTangentMan
 {
     /// <summary>
-    /// NotSupported and UnifiedAlgorithm share the value 1, so a value of 1 cannot tell them apart.
+    /// NotSupported holds a value of its own, so it cannot be taken for an algorithm.
     /// </summary>
     public enum AutoTangentAlgorithm : uint
     {
-        NotSupported = 1u,
+        NotSupported = uint.MaxValue,
         LegacyAlgorithm = 0u,
         UnifiedAlgorithm = 1u,
     }

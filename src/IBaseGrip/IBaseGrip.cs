@@ -39,11 +39,11 @@ namespace Autodesk.Max.IBaseGrip
     }
 
     /// <summary>
-    /// Invalid and Float share the value 1, so a value of 1 cannot separate them.
+    /// Invalid holds a value of its own, so it cannot be taken for a grip type.
     /// </summary>
     public enum Type : uint
     {
-        Invalid = 1u,
+        Invalid = uint.MaxValue,
         Int = 0u,
         Float = 1u,
         Time = 2u,

@@ -3,10 +3,9 @@ namespace Autodesk.Max.IRenderPresetsManager
     public enum NodeRefAction : uint
     {
         /// <summary>
-        /// Unspecified and LoadNonNodeRefMakers both equal 1, so they cannot be told apart at run
-        /// time.
+        /// Unspecified holds a value of its own, so it is told apart from each action at run time.
         /// </summary>
-        Unspecified = 1,
+        Unspecified = uint.MaxValue,
         LoadAll = 0,
         LoadNonNodeRefMakers = 1,
         LoadNone = 2,

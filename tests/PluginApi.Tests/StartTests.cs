@@ -30,4 +30,13 @@ public class StartTests
         var types = typeof(IPlugin).Assembly.GetTypes();
         Assert.NotEmpty(types);
     }
+
+    [Fact]
+    public void A_state_of_its_own_holds_a_value_no_other_member_has()
+    {
+        Assert.NotEqual(MouseCreationState.Continue, MouseCreationState.Abort);
+        Assert.NotEqual(Autodesk.Max.IAutoTangentMan.AutoTangentAlgorithm.UnifiedAlgorithm, Autodesk.Max.IAutoTangentMan.AutoTangentAlgorithm.NotSupported);
+        Assert.NotEqual(Autodesk.Max.IBaseGrip.Type.Float, Autodesk.Max.IBaseGrip.Type.Invalid);
+        Assert.NotEqual(Autodesk.Max.IRenderPresetsManager.NodeRefAction.LoadNonNodeRefMakers, Autodesk.Max.IRenderPresetsManager.NodeRefAction.Unspecified);
+    }
 }
