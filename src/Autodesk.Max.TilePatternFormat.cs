@@ -1,15 +1,14 @@
 namespace Autodesk.Max
 {
     /// <summary>
-    /// Invalid (1) has the same value as Mudbox, so a value of 1 cannot be told apart from it. Num
-    /// and Last are both 4.
+    /// Invalid holds a value of its own, apart from each format. Num and Last are both 4.
     /// </summary>
     public enum TilePatternFormat : uint
     {
         /// <summary>
         /// First aliases ZBrush (0). Num counts the four real formats, 0 to 3.
         /// </summary>
-        Invalid = 1,
+        Invalid = uint.MaxValue,
         First = 0,
         ZBrush = 0,
         Mudbox = 1,

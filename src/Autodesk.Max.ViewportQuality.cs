@@ -1,11 +1,11 @@
 namespace Autodesk.Max
 {
     /// <summary>
-    /// Invalid (1) has the same value as Middle. Num (3) counts Low to High, while Last is 4.
+    /// Invalid holds a value of its own. Num (3) counts Low to High, while Last is 4.
     /// </summary>
     public enum ViewportQuality : uint
     {
-        Invalid = 1,
+        Invalid = uint.MaxValue,
         First = 0,
         Low = 0,
         Middle = 1,

@@ -3,10 +3,9 @@ namespace Autodesk.Max
     public enum CUIDialogPage : uint
     {
         /// <summary>
-        /// Previous shares the value 1 with Toolbars, so a switch cannot tell them apart and 2 has
-        /// no name.
+        /// Previous holds a value of its own, apart from each page. 2 has no name.
         /// </summary>
-        Previous = 1,
+        Previous = uint.MaxValue,
         Mouse = 0,
         Toolbars = 1,
         Colors = 3,

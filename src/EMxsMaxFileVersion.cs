@@ -3,11 +3,10 @@ using Autodesk.Max.MaxSDK;
 using Autodesk.Max.Wrappers;
 namespace Autodesk.Max {
     /// <summary>
-    /// Unsuported and Current both equal 1, so the two names compare equal and converting 1 to a
-    /// name yields only one of them.
+    /// Unsuported holds a value of its own, apart from Current and each year.
     /// </summary>
     public enum EMxsMaxFileVersion : uint {
-        Unsuported = 1,
+        Unsuported = uint.MaxValue,
         /// <summary>
         /// Unspecified is zero, which is also the default of an uninitialised field of this type.
         /// </summary>

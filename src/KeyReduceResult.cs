@@ -3,11 +3,11 @@
 namespace Autodesk.Max
 {
   /// <summary>
-  /// Abort and Continue share the value 1, so a value of 1 cannot tell them apart.
+  /// Abort holds a value of its own, so it cannot be taken for Continue.
   /// </summary>
   public enum KeyReduceResult : uint
   {
-    Abort = 1,
+    Abort = uint.MaxValue,
     Stop = 0,
     Continue = 1
   }

@@ -1,11 +1,11 @@
 namespace Autodesk.Max.IPFSystem;
 
 /// <summary>
-/// Emitter shape codes; None has the same value as Circle.
+/// Emitter shape codes; None holds a value of its own, apart from each shape.
 /// </summary>
 public enum E239 : uint
 {
-    None = 1,
+    None = uint.MaxValue,
     Rectangle = 0,
     Circle = 1,
     Box = 2,

@@ -38,5 +38,11 @@ public class StartTests
         Assert.NotEqual(Autodesk.Max.IAutoTangentMan.AutoTangentAlgorithm.UnifiedAlgorithm, Autodesk.Max.IAutoTangentMan.AutoTangentAlgorithm.NotSupported);
         Assert.NotEqual(Autodesk.Max.IBaseGrip.Type.Float, Autodesk.Max.IBaseGrip.Type.Invalid);
         Assert.NotEqual(Autodesk.Max.IRenderPresetsManager.NodeRefAction.LoadNonNodeRefMakers, Autodesk.Max.IRenderPresetsManager.NodeRefAction.Unspecified);
+        Assert.NotEqual(KeyReduceResult.Continue, KeyReduceResult.Abort);
+        Assert.NotEqual(ViewportQuality.Middle, ViewportQuality.Invalid);
+        Assert.NotEqual(TilePatternFormat.Mudbox, TilePatternFormat.Invalid);
+        Assert.NotEqual(CUIDialogPage.Toolbars, CUIDialogPage.Previous);
+        Assert.NotEqual(EMxsMaxFileVersion.Current, EMxsMaxFileVersion.Unsuported);
+        Assert.NotEqual(Autodesk.Max.IPFSystem.E239.Circle, Autodesk.Max.IPFSystem.E239.None);
     }
 }
