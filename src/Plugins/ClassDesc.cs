@@ -56,8 +56,7 @@ namespace Autodesk.Max.Plugins
         }
 
         /// <summary>
-        /// A non-null object that is not an IClassDesc throws InvalidCastException here rather than
-        /// returning false.
+        /// A non-null object that is not an IClassDesc gives false.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -40,8 +40,7 @@ namespace Autodesk.Max.Plugins
         }
 
         /// <summary>
-        /// Casts without checking the type, so a non-null argument of any other type throws instead
-        /// of returning false.
+        /// A non-null argument of any other type gives false.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -36,8 +36,7 @@ namespace Autodesk.Max.Plugins {
         }
 
         /// <summary>
-        /// A non-null argument of another type throws InvalidCastException rather than returning
-        /// false.
+        /// A non-null argument of another type gives false.
         /// </summary>
         public override bool Equals(object obj)
         {
